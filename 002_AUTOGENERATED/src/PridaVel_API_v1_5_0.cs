@@ -223,7 +223,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
                 __context__.SourceCodeLine = 1986;
                 INTERNALBROWSELIST [ I] . URL  .UpdateValue ( ""  ) ; 
                 __context__.SourceCodeLine = 1987;
-                INTERNALBROWSELIST [ I] . ISCONTAINER = (int) ( Functions.ToInteger( -( 1 ) ) ) ; 
+                INTERNALBROWSELIST [ I] . ISCONTAINER = (ushort) ( Functions.ToInteger( -( 1 ) ) ) ; 
                 __context__.SourceCodeLine = 1988;
                 INTERNALBROWSELIST [ I] . RES  .UpdateValue ( ""  ) ; 
                 __context__.SourceCodeLine = 1990;
