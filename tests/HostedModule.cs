@@ -33,11 +33,12 @@ namespace UserModules.Tests
 
         public void Forget(string output) { lock (outputs) outputs.Remove(output); }
 
-        public void Push(string input) { Hold(input); Release(input); module.WaitForRaisedEvents(); }
+        public void Push(string input) { Hold(input); Release(input); }
 
         public void Hold(string input) { ((DigitalInput)module.Signal(input)).Value = 1; }
 
-        public void Release(string input) { ((DigitalInput)module.Signal(input)).Value = 0; }
+        /// <summary>Lets the input go and waits until the events it raised have finished.</summary>
+        public void Release(string input) { ((DigitalInput)module.Signal(input)).Value = 0; module.WaitForRaisedEvents(); }
 
         public void Set(string input, ushort value) { ((AnalogInput)module.Signal(input)).UshortValue = value; module.WaitForRaisedEvents(); }
 

@@ -499,7 +499,7 @@ object VOLUMEDOWN_OnPush_12 ( Object __EventInfo__ )
             else 
                 {
                 __context__.SourceCodeLine = 1007;
-                I = (ushort) ( VOLUMEOUT.UshortValue - 3276 ) ; 
+                I = (ushort) ( VOLUMEOUT.UshortValue - 3275 ) ; 
                 }
             
             __context__.SourceCodeLine = 1010;
