@@ -207,7 +207,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
             __context__.SourceCodeLine = 1276;
             ushort __FN_FOREND_VAL__1 = (ushort)BROWSELISTLENGTH .Value; 
             ushort __FN_FORSTEP_VAL__1 = (ushort)1; 
-            for ( X  = (ushort) ( 0 ) ; (__FN_FORSTEP_VAL__1 > 0)  ? ( ( X >= 0 ) && ( X <= __FN_FOREND_VAL__1 ) ) : ( ( X <= 0 ) && ( X >= __FN_FOREND_VAL__1 ) ) ; X  = (ushort) ( (int)( X ) + (int)( __FN_FORSTEP_VAL__1 ) ) ) 
+            for ( X  = (ushort) ( 1 ) ; (__FN_FORSTEP_VAL__1 > 0)  ? ( ( X >= 0 ) && ( X <= __FN_FOREND_VAL__1 ) ) : ( ( X <= 0 ) && ( X >= __FN_FOREND_VAL__1 ) ) ; X  = (ushort) ( (int)( X ) + (int)( __FN_FORSTEP_VAL__1 ) ) ) 
                 { 
                 __context__.SourceCodeLine = 1278;
                 PLAYERLIST [ X]  .UpdateValue ( INTERNALZONESLIST [ (ZONESWINDOWPAGE * BROWSELISTLENGTH .Value) + X ]  ) ; 
