@@ -75,7 +75,7 @@ namespace Crestron.Logos.SplusObjects
 
         void Raise(List<SocketHandlerWrapper> handlers)
         {
-            owner.Raise(handlers.ConvertAll(h => (InputChangeHandlerWrapper)h), new SocketEventInfo(), false);
+            owner.Raise(handlers, new SocketEventInfo(), false);
         }
 
         internal int Send(string text)

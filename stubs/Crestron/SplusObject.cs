@@ -118,7 +118,7 @@ namespace Crestron.Logos.SplusObjects
             return names;
         }
 
-        internal void Raise(List<InputChangeHandlerWrapper> handlers, SignalEventArgs args, bool byHost)
+        internal void Raise(IEnumerable<InputChangeHandlerWrapper> handlers, SignalEventArgs args, bool byHost)
         {
             foreach (InputChangeHandlerWrapper wrapper in handlers)
             {

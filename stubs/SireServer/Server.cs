@@ -180,11 +180,17 @@ namespace SireServer
 
         static string VolumeLine(Player player) { return $"~VOLUME,{player.Name},{player.Volume}"; }
 
+        /// <summary>The zone's current queue entry, or (null, null) when none is.</summary>
+        static (Item Item, string Album) CurrentEntry(Player zone)
+        {
+            return zone.Current >= 0 && zone.Current < zone.Queue.Count ? zone.Queue[zone.Current] : default;
+        }
+
         static string TrackLine(string name, Player zone)
         {
             if (zone.LineIn != null) return $"~TRACK,{name},,,{Fields.Text(zone.LineIn)},null,0,1,0";
-            if (zone.Current < 0 || zone.Current >= zone.Queue.Count) return $"~TRACK,{name},,,,null,0,0,0";
-            var (item, album) = zone.Queue[zone.Current];
+            var (item, album) = CurrentEntry(zone);
+            if (item == null) return $"~TRACK,{name},,,,null,0,0,0";
             return $"~TRACK,{name},{Fields.Text(album)},{Fields.Text(item.Artist)},{Fields.Text(item.Title)},{item.Art},{zone.Current + 1},1,{zone.Queue.Count}";
         }
 
@@ -270,7 +276,7 @@ namespace SireServer
             if (chosen == null) return "unknown res " + res;
             var entries = (chosen.IsContainer ? library.Children(chosen.Id).Where(i => !i.IsContainer).ToList() : new List<Item> { chosen })
                 .Select(i => (i, library.Find(i.Parent)?.Title ?? "")).ToList();
-            var current = zone.Current >= 0 && zone.Current < zone.Queue.Count ? zone.Queue[zone.Current] : default;
+            var current = CurrentEntry(zone);
             int at = command == "#ADDTOQUEUE" ? zone.Queue.Count : command == "#REPLACEQUEUE" ? 0 : zone.Current + 1;
             if (command == "#REPLACEQUEUE") zone.Queue.Clear();
             zone.Queue.InsertRange(at, entries);
@@ -280,7 +286,7 @@ namespace SireServer
 
         string ChangeQueue(Player zone, string command, int from, int to)
         {
-            var current = zone.Current >= 0 && zone.Current < zone.Queue.Count ? zone.Queue[zone.Current] : default;
+            var current = CurrentEntry(zone);
             if (command == "#CLEARQUEUE") zone.Queue.Clear();
             else if (from < 0 || from >= zone.Queue.Count || (command == "#REORDERTRACKINQUEUE" && (to < 0 || to >= zone.Queue.Count)))
                 return "no queue entry " + from;
@@ -300,9 +306,8 @@ namespace SireServer
         {
             zone.Current = zone.Queue.Count == 0 ? -1 : Math.Clamp(current, 0, zone.Queue.Count - 1);
             Broadcast($"~QUEUECHANGED,{zone.Name},{zone.Queue.Count}");
-            var now = zone.Current >= 0 ? zone.Queue[zone.Current] : default;
             if (start) zone.LineIn = null;
-            if (start || !now.Equals(previous)) SendTrack(zone);
+            if (start || !CurrentEntry(zone).Equals(previous)) SendTrack(zone);
             if (start) SetTransport(zone, "PLAYING");
             return null;
         }
