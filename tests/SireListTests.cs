@@ -37,6 +37,8 @@ namespace UserModules.Tests
             Assert.Equal("          Office", module["PLAYERLIST[2]"]);
             Assert.Equal("3", module["ZONESRESPONSELENGTH"]);
 
+            module.Push("PLAYERSW[4]");
+            Assert.Equal("0", module["SHOWZONEOPTIONS"]);
             module.Push("PLAYERSW[2]");
             Assert.Equal("1", module["SHOWZONEOPTIONS"]);
             module.Push("ZONESELECT");
@@ -66,6 +68,8 @@ namespace UserModules.Tests
             Assert.Equal("P9", module["PLAYERLIST[1]"]);
             Assert.Equal("P10", module["PLAYERLIST[2]"]);
             Assert.Equal("", module["PLAYERLIST[3]"]);
+            module.Push("PLAYERSW[3]");
+            Assert.Equal("0", module["SHOWZONEOPTIONS"]);
             module.Push("PLAYERSW[2]");
             module.Push("ZONESELECT");
             Assert.Equal("P10", module["PLAYERCONTEXT"]);
@@ -181,10 +185,13 @@ namespace UserModules.Tests
             Assert.Equal("20", module["QUEUERESPONSELENGTH"]);
             Assert.Equal("65535", module["QUEUESCROLLPOS"]);
 
-            peer.Send("~QUEUECHANGED,Kitchen,20");
-            Assert.Equal("?QUEUE,Kitchen,0,8", peer.Next());
-            module.Push("QUEUEPAGEDOWN");
-            Assert.Equal("?QUEUE,Kitchen,8,8", peer.Next());
+            foreach (var (queueLength, query) in new[] { (8, "?QUEUE,Kitchen,0,8"), (20, "?QUEUE,Kitchen,8,8") })
+            {
+                module.Push("QUEUEPAGEDOWN");
+                Assert.Equal("?QUEUE,Kitchen,8,8", peer.Next());
+                peer.Send($"~QUEUECHANGED,Kitchen,{queueLength}");
+                Assert.Equal(query, peer.Next());
+            }
             module.Push("QUEUEPAGEUP");
             Assert.Equal("?QUEUE,Kitchen,0,8", peer.Next());
 
@@ -203,9 +210,9 @@ namespace UserModules.Tests
 
             module.Push("CLEARQUEUE");
             Assert.Equal("#CLEARQUEUE,Kitchen", peer.Next());
-            module.Set("TEXT", "My Mix");
+            module.Set("TEXT", "Songs for a long Sunday afternoon");
             module.Push("SAVEQUEUE");
-            Assert.Equal("#SAVEQUEUE,Kitchen,My Mix", peer.Next());
+            Assert.Equal("#SAVEQUEUE,Kitchen,Songs for a long Sunday afternoon", peer.Next());
             Assert.Equal("#BROWSE,Kitchen,\"\"\"\",0,8", peer.Next());
         }
 
@@ -220,6 +227,7 @@ namespace UserModules.Tests
             module.Push("SEARCHCRITERIASW[1]");
             Assert.Equal("Artists", module["SEARCHSUBCRITERIALIST[1]"]);
             Assert.Equal("Albums", module["SEARCHSUBCRITERIALIST[2]"]);
+            Assert.Null(module["SEARCHSUBCRITERIALIST[3]"]);
             module.Set("TEXT", "blue");
             module.Push("SEARCHSUBCRITERIASW[2]");
             Assert.Equal("Search Results", module["BROWSEPARENTNAME"]);
@@ -282,7 +290,7 @@ namespace UserModules.Tests
             HostedModule module = Kitchen(peer);
             peer.Send("~QUEUE,Kitchen,3,{Q1,One,A1},{Q2,Two,A2},{Q3,Three,A3}");
             Assert.True(module.Shows("QUEUERESPONSELENGTH", "3"));
-            module.Push("QUEUESW[6]");
+            module.Push("QUEUESW[4]");
             foreach (string option in new[] { "QUEUEOPTIONSPLAY", "QUEUEOPTIONSUP", "QUEUEOPTIONSDOWN", "QUEUEOPTIONSDELETE" }) module.Push(option);
             module.Push("PING");
             Assert.Equal("#PING", peer.Next());

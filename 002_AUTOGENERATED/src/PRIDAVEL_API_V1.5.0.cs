@@ -302,7 +302,7 @@ object SEARCHCRITERIASW_OnPush_52(Object __EventInfo__)
         __context__.SourceCodeLine = 1611;
         
         __context__.SourceCodeLine = 1614;
-        while ( Functions.TestForTrue  ( ( Functions.BoolToInt (ADVANCE == 0) )) ) 
+        while ( Functions.TestForTrue  ( ( Functions.BoolToInt (ADVANCE == 0 && Functions.Length( PTR ) > 0) )) ) 
             {
             __context__.SourceCodeLine = 1615;
             CRITERIAINDEX = (ushort) ( (CRITERIAINDEX + 1) ) ; 
@@ -451,12 +451,11 @@ object SAVEQUEUE_OnPush_55(Object __EventInfo__)
             __context__.SourceCodeLine = 1668;
             ADVANCE = (ushort) ( GETNEXTPARAMETER( __context__ , PARAS, TEMPSTRING1 ) ) ; 
             
-            __context__.SourceCodeLine = 1669;
-            NOPLAYERS = (ushort) ( (NOPLAYERS + 1) ) ; 
-            
             __context__.SourceCodeLine = 1671;
             if ( Functions.TestForTrue  ( ( Functions.BoolToInt( ADVANCE == 0 ) )) ) 
                 {
+                __context__.SourceCodeLine = 1669;
+                NOPLAYERS = (ushort) ( (NOPLAYERS + 1) ) ; 
                 __context__.SourceCodeLine = 1673;
                 
                 __context__.SourceCodeLine = 1675;

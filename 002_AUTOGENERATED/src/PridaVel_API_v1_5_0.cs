@@ -253,7 +253,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
                 __context__.SourceCodeLine = 2008;
                 GETNEXTPARAMETER ( __context__ , ( PARAS ) , ( STR ) ) ; 
                 __context__.SourceCodeLine = 2010;
-                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( (Functions.Atoi( STR ) > QUEUELISTINDEX)))  ) ) 
+                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( (Functions.Atoi( STR ) <= QUEUELISTINDEX)))  ) ) 
                     {
                     __context__.SourceCodeLine = 2011;
                     QUEUELISTINDEX = (ushort) ( 0 ) ; 
@@ -414,7 +414,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
                 I = (ushort) ( (I + 1) ) ; 
                 } 
             
-            while (!Functions.TestForTrue ( Functions.BoolToInt( Functions.TestForTrue  ( ( Functions.BoolToInt( ! ( (RES == 0) ) ))  ) && Functions.TestForTrue ( Functions.BoolToInt( I <= 32 ) )) )) ; 
+            while (!Functions.TestForTrue ( Functions.BoolToInt( Functions.TestForTrue  ( ( Functions.BoolToInt( ! ( (RES == 0) ) ))  ) || Functions.TestForTrue ( Functions.BoolToInt( I > 32 ) )) )) ; 
             
             
             }

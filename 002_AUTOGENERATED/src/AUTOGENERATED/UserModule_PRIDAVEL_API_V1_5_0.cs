@@ -809,7 +809,7 @@ object PLAYERSW_OnPush_18 ( Object __EventInfo__ )
         {
             SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
             __context__.SourceCodeLine = 1150;
-            if ( Functions.TestForTrue  ( ( Functions.BoolToInt (ZONEINDEXCONTEXT <= NOPLAYERS))  ) ) 
+            if ( Functions.TestForTrue  ( ( Functions.BoolToInt (ZONEINDEXCONTEXT + ZONESWINDOWPAGE * BROWSELISTLENGTH.Value <= NOPLAYERS))  ) ) 
                 {
                 __context__.SourceCodeLine = 1151;
                 SHOWZONEOPTIONS.Value = (ushort) ( 1 ) ; 

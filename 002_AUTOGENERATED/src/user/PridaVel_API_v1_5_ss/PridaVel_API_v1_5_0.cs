@@ -401,7 +401,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
             
             
             __context__.SourceCodeLine = 706;
-            if ( Functions.TestForTrue  ( ( Functions.BoolToInt (QUEUERESPONSELENGTH.Value >= SELECTEDQUEUEINDEX))  ) ) 
+            if ( Functions.TestForTrue  ( ( Functions.BoolToInt (QUEUERESPONSELENGTH.Value > SELECTEDQUEUEINDEX))  ) ) 
                 { 
                 __context__.SourceCodeLine = 707;
                 MakeString ( STRING , "#PLAYQUEUE,{0},{1:d}" , PLAYER , (short)SELECTEDQUEUEINDEX ) ; 
@@ -419,7 +419,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
             
             
             __context__.SourceCodeLine = 715;
-            if ( Functions.TestForTrue  ( ( Functions.BoolToInt (QUEUERESPONSELENGTH.Value >= SELECTEDQUEUEINDEX))  ) ) 
+            if ( Functions.TestForTrue  ( ( Functions.BoolToInt (QUEUERESPONSELENGTH.Value > SELECTEDQUEUEINDEX))  ) ) 
                 { 
                 __context__.SourceCodeLine = 716;
                 MakeString ( STRING , "#REORDERTRACKINQUEUE,{0},{1:d},{2:d}" , PLAYER , (short)SELECTEDQUEUEINDEX , (short)(SELECTEDQUEUEINDEX - 1) ) ; 
@@ -437,7 +437,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
             
             
             __context__.SourceCodeLine = 724;
-            if ( Functions.TestForTrue  ( ( Functions.BoolToInt (QUEUERESPONSELENGTH.Value >= SELECTEDQUEUEINDEX))  ) ) 
+            if ( Functions.TestForTrue  ( ( Functions.BoolToInt (QUEUERESPONSELENGTH.Value > SELECTEDQUEUEINDEX))  ) ) 
                 { 
                 __context__.SourceCodeLine = 725;
                 MakeString ( STRING , "#REORDERTRACKINQUEUE,{0},{1:d},{2:d}" , PLAYER , (short)SELECTEDQUEUEINDEX , (short)(SELECTEDQUEUEINDEX + 1) ) ; 
@@ -455,7 +455,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
             
             
             __context__.SourceCodeLine = 733;
-            if ( Functions.TestForTrue  ( ( Functions.BoolToInt (QUEUERESPONSELENGTH.Value >= SELECTEDQUEUEINDEX))  ) ) 
+            if ( Functions.TestForTrue  ( ( Functions.BoolToInt (QUEUERESPONSELENGTH.Value > SELECTEDQUEUEINDEX))  ) ) 
                 { 
                 __context__.SourceCodeLine = 734;
                 MakeString ( STRING , "#REMOVEFROMQUEUE,{0},{1:d}" , PLAYER , (short)SELECTEDQUEUEINDEX ) ; 
@@ -551,7 +551,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
         void DOSAVEQUEUE (  SplusExecutionContext __context__ ) 
             { 
             CrestronString STRING;
-            STRING  = new CrestronString( InheritedStringEncoding, 50, this );
+            STRING  = new CrestronString( InheritedStringEncoding, 1000, this );
             
             
             __context__.SourceCodeLine = 797;
