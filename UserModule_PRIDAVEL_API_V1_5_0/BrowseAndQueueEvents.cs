@@ -46,7 +46,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
                             {
                             __context__.SourceCodeLine = 1184;
                             __context__.SourceCodeLine = 1186;
-                            PLAYITEM ( __context__ , (ushort)( I )) ; 
+                            SELECTITEM ( __context__ , (ushort)( I )) ; 
                             } 
                         
                         } 
@@ -66,7 +66,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
                             {
                             __context__.SourceCodeLine = 1203;
                             __context__.SourceCodeLine = 1205;
-                            PLAYITEM ( __context__ , (ushort)( I )) ; 
+                            SELECTITEM ( __context__ , (ushort)( I )) ; 
                             } 
                         
                         }

@@ -14,7 +14,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
             ushort POSITION = 0;
             CrestronString WORKTEXT;
             WORKTEXT  = new CrestronString( InheritedStringEncoding, 20000, this );
-            ushort QUOTELEVEL = 0;
+            ushort BRACELEVEL = 0;
             ushort CHARACTER = 0;
             
             
@@ -61,7 +61,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
                 if ( Functions.TestForTrue  ( ( Functions.Left( PARAS, (int)( 1 ) ) == "{")  ) ) 
                     { 
                     __context__.SourceCodeLine = 481;
-                    QUOTELEVEL = (ushort)( 1 ) ; 
+                    BRACELEVEL = (ushort)( 1 ) ; 
                     __context__.SourceCodeLine = 482;
                     WORKTEXT  .UpdateValue ( "" + PARAS + ""  ) ; 
                     __context__.SourceCodeLine = 483;
@@ -69,7 +69,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
                     __context__.SourceCodeLine = 484;
                     POSITION = (ushort) ( 1 ) ; 
                     __context__.SourceCodeLine = 486;
-                    while ( Functions.TestForTrue  ( ( Functions.TestForTrue  ( ( Functions.BoolToInt( QUOTELEVEL > 0 ) ) )  && Functions.TestForTrue  ( ( Functions.BoolToInt( CHARACTER != 65535 ) ) )  ))  ) 
+                    while ( Functions.TestForTrue  ( ( Functions.TestForTrue  ( ( Functions.BoolToInt( BRACELEVEL > 0 ) ) )  && Functions.TestForTrue  ( ( Functions.BoolToInt( CHARACTER != 65535 ) ) )  ))  ) 
                         { 
                         __context__.SourceCodeLine = 488;
                         CHARACTER = (ushort)( Functions.GetC( WORKTEXT ) ) ; 
@@ -77,14 +77,14 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
                         if ( Functions.TestForTrue  ( ( Functions.BoolToInt (CHARACTER == 125))  ) ) 
                             {
                             __context__.SourceCodeLine = 494;
-                            QUOTELEVEL = (ushort)( (QUOTELEVEL - 1) ) ; 
+                            BRACELEVEL = (ushort)( (BRACELEVEL - 1) ) ; 
                             }
                         
                         __context__.SourceCodeLine = 496;
                         if ( Functions.TestForTrue  ( ( Functions.BoolToInt (CHARACTER == 123))  ) ) 
                             {
                             __context__.SourceCodeLine = 498;
-                            QUOTELEVEL = (ushort)( (QUOTELEVEL + 1) ) ; 
+                            BRACELEVEL = (ushort)( (BRACELEVEL + 1) ) ; 
                             }
                         
                         __context__.SourceCodeLine = 500;
@@ -507,7 +507,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
             
             }
             
-        void ADDMEMBERFROMZONE (  SplusExecutionContext __context__, CrestronString MEMBERNAME ) 
+        void ADDMEMBERTOZONE (  SplusExecutionContext __context__, CrestronString MEMBERNAME ) 
             { 
             CrestronString STRING;
             STRING  = new CrestronString( InheritedStringEncoding, 1000, this );

@@ -59,14 +59,14 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
         try
         {
             SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
-            CrestronString DELAYEDSEND;
-            DELAYEDSEND  = new CrestronString( InheritedStringEncoding, 50, this );
+            CrestronString PINGCMD;
+            PINGCMD  = new CrestronString( InheritedStringEncoding, 50, this );
             
             
             __context__.SourceCodeLine = 850;
-            DELAYEDSEND  .UpdateValue ( "#PING"  ) ; 
+            PINGCMD  .UpdateValue ( "#PING"  ) ; 
             __context__.SourceCodeLine = 851;
-            SENDNEXTCOMMAND (  __context__ , DELAYEDSEND) ; 
+            SENDNEXTCOMMAND (  __context__ , PINGCMD) ; 
             
             
         }
@@ -185,14 +185,14 @@ void SENDPLAY ( SplusExecutionContext __context__ )
     
 void SENDBROWSETEXT ( SplusExecutionContext __context__, ushort INDEX , ushort COUNT )
     { 
-    CrestronString ARTCMD;
-    ARTCMD  = new CrestronString( InheritedStringEncoding, 1000, this );
+    CrestronString BROWSECMD;
+    BROWSECMD  = new CrestronString( InheritedStringEncoding, 1000, this );
     
     
     __context__.SourceCodeLine = 905;
-    MakeString ( ARTCMD , "#BROWSE,{0},\"\"{1}\"\",{2:d},{3:d}", PLAYER , TEXT , (short)INDEX, (short)COUNT) ; 
+    MakeString ( BROWSECMD , "#BROWSE,{0},\"\"{1}\"\",{2:d},{3:d}", PLAYER , TEXT , (short)INDEX, (short)COUNT) ; 
     __context__.SourceCodeLine = 906;
-    SENDNEXTCOMMAND (  __context__ , ARTCMD) ; 
+    SENDNEXTCOMMAND (  __context__ , BROWSECMD) ; 
     
     }
     
@@ -312,14 +312,14 @@ object MUTE_OnPush_7 ( Object __EventInfo__ )
         try
         {
             SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
-            CrestronString PAUSECMD;
-            PAUSECMD  = new CrestronString( InheritedStringEncoding, 50, this );
+            CrestronString MUTECMD;
+            MUTECMD  = new CrestronString( InheritedStringEncoding, 50, this );
             
             
             __context__.SourceCodeLine = 946;
-            PAUSECMD  .UpdateValue ( "#MUTE,"  + PLAYER  + ",1"  ) ; 
+            MUTECMD  .UpdateValue ( "#MUTE,"  + PLAYER  + ",1"  ) ; 
             __context__.SourceCodeLine = 947;
-            SENDNEXTCOMMAND (  __context__ , PAUSECMD) ; 
+            SENDNEXTCOMMAND (  __context__ , MUTECMD) ; 
             
             
         }
@@ -342,14 +342,14 @@ object UNMUTE_OnPush_8 ( Object __EventInfo__ )
         try
         {
             SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
-            CrestronString PAUSECMD;
-            PAUSECMD  = new CrestronString( InheritedStringEncoding, 50, this );
+            CrestronString MUTECMD;
+            MUTECMD  = new CrestronString( InheritedStringEncoding, 50, this );
             
             
             __context__.SourceCodeLine = 954;
-            PAUSECMD  .UpdateValue ( "#MUTE,"  + PLAYER  + ",0"  ) ; 
+            MUTECMD  .UpdateValue ( "#MUTE,"  + PLAYER  + ",0"  ) ; 
             __context__.SourceCodeLine = 955;
-            SENDNEXTCOMMAND (  __context__ , PAUSECMD) ; 
+            SENDNEXTCOMMAND (  __context__ , MUTECMD) ; 
             
             
         }
@@ -372,14 +372,14 @@ object NEXT_OnPush_9 ( Object __EventInfo__ )
         try
         {
             SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
-            CrestronString PAUSECMD;
-            PAUSECMD  = new CrestronString( InheritedStringEncoding, 50, this );
+            CrestronString NEXTCMD;
+            NEXTCMD  = new CrestronString( InheritedStringEncoding, 50, this );
             
             
             __context__.SourceCodeLine = 962;
-            PAUSECMD  .UpdateValue ( "#NEXT,"  + PLAYER  ) ; 
+            NEXTCMD  .UpdateValue ( "#NEXT,"  + PLAYER  ) ; 
             __context__.SourceCodeLine = 963;
-            SENDNEXTCOMMAND (  __context__ , PAUSECMD) ; 
+            SENDNEXTCOMMAND (  __context__ , NEXTCMD) ; 
             
             
         }
@@ -402,14 +402,14 @@ object PREVIOUS_OnPush_10 ( Object __EventInfo__ )
         try
         {
             SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
-            CrestronString PAUSECMD;
-            PAUSECMD  = new CrestronString( InheritedStringEncoding, 50, this );
+            CrestronString PREVIOUSCMD;
+            PREVIOUSCMD  = new CrestronString( InheritedStringEncoding, 50, this );
             
             
             __context__.SourceCodeLine = 970;
-            PAUSECMD  .UpdateValue ( "#PREVIOUS,"  + PLAYER  ) ; 
+            PREVIOUSCMD  .UpdateValue ( "#PREVIOUS,"  + PLAYER  ) ; 
             __context__.SourceCodeLine = 971;
-            SENDNEXTCOMMAND (  __context__ , PAUSECMD) ; 
+            SENDNEXTCOMMAND (  __context__ , PREVIOUSCMD) ; 
             
             
         }
@@ -432,9 +432,9 @@ object VOLUMEUP_OnPush_11 ( Object __EventInfo__ )
         try
         {
             SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
-            CrestronString DELAYEDPAUSE;
+            CrestronString VOLUMECMD;
             ushort I = 0;
-            DELAYEDPAUSE  = new CrestronString( InheritedStringEncoding, 50, this );
+            VOLUMECMD  = new CrestronString( InheritedStringEncoding, 50, this );
             CrestronString VOLUMELEVEL;
             VOLUMELEVEL  = new CrestronString( InheritedStringEncoding, 10, this );
             
@@ -457,9 +457,9 @@ object VOLUMEUP_OnPush_11 ( Object __EventInfo__ )
             __context__.SourceCodeLine = 990;
             MakeString ( VOLUMELEVEL , ",{0:d}", (short)I) ; 
             __context__.SourceCodeLine = 991;
-            DELAYEDPAUSE  .UpdateValue ( "#VOLUME,"  + PLAYER  + VOLUMELEVEL  ) ; 
+            VOLUMECMD  .UpdateValue ( "#VOLUME,"  + PLAYER  + VOLUMELEVEL  ) ; 
             __context__.SourceCodeLine = 992;
-            SENDNEXTCOMMAND (  __context__ , DELAYEDPAUSE) ; 
+            SENDNEXTCOMMAND (  __context__ , VOLUMECMD) ; 
             
             
         }
@@ -482,9 +482,9 @@ object VOLUMEDOWN_OnPush_12 ( Object __EventInfo__ )
         try
         {
             SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
-            CrestronString DELAYEDPAUSE;
+            CrestronString VOLUMECMD;
             ushort I = 0;
-            DELAYEDPAUSE  = new CrestronString( InheritedStringEncoding, 50, this );
+            VOLUMECMD  = new CrestronString( InheritedStringEncoding, 50, this );
             CrestronString VOLUMELEVEL;
             VOLUMELEVEL  = new CrestronString( InheritedStringEncoding, 10, this );
             
@@ -507,9 +507,9 @@ object VOLUMEDOWN_OnPush_12 ( Object __EventInfo__ )
             __context__.SourceCodeLine = 1011;
             MakeString ( VOLUMELEVEL , ",{0:d}", (short)I) ; 
             __context__.SourceCodeLine = 1012;
-            DELAYEDPAUSE  .UpdateValue ( "#VOLUME,"  + PLAYER  + VOLUMELEVEL  ) ; 
+            VOLUMECMD  .UpdateValue ( "#VOLUME,"  + PLAYER  + VOLUMELEVEL  ) ; 
             __context__.SourceCodeLine = 1013;
-            SENDNEXTCOMMAND (  __context__ , DELAYEDPAUSE) ; 
+            SENDNEXTCOMMAND (  __context__ , VOLUMECMD) ; 
             
             
         }
@@ -557,14 +557,14 @@ object VOLUMEIN_OnChange_14 ( Object __EventInfo__ )
         try
         {
             SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
-            CrestronString DELAYEDPAUSE;
-            DELAYEDPAUSE  = new CrestronString( InheritedStringEncoding, 50, this );
+            CrestronString VOLUMECMD;
+            VOLUMECMD  = new CrestronString( InheritedStringEncoding, 50, this );
             
             
             __context__.SourceCodeLine = 1028;
-            DELAYEDPAUSE  .UpdateValue ( "#VOLUME,"  + PLAYER  + ","  + Functions.ItoA ( (int) ( VOLUMEIN.UshortValue / 655 ) )  ) ; 
+            VOLUMECMD  .UpdateValue ( "#VOLUME,"  + PLAYER  + ","  + Functions.ItoA ( (int) ( VOLUMEIN.UshortValue / 655 ) )  ) ; 
             __context__.SourceCodeLine = 1029;
-            SENDNEXTCOMMAND (  __context__ , DELAYEDPAUSE) ; 
+            SENDNEXTCOMMAND (  __context__ , VOLUMECMD) ; 
             
             
         }
@@ -775,7 +775,7 @@ void BROWSEINTO ( SplusExecutionContext __context__, ushort I )
     
     }
     
-void PLAYITEM ( SplusExecutionContext __context__, ushort I )
+void SELECTITEM ( SplusExecutionContext __context__, ushort I )
     { 
     
     __context__.SourceCodeLine = 1134;

@@ -276,8 +276,8 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
             CrestronString UDN;
             UDN  = new CrestronString( InheritedStringEncoding, 50, this );
             
-            CrestronString ARTIST;
-            ARTIST  = new CrestronString( InheritedStringEncoding, 5000, this );
+            CrestronString STR;
+            STR  = new CrestronString( InheritedStringEncoding, 5000, this );
             CrestronString TITLE;
             TITLE  = new CrestronString( InheritedStringEncoding, 5000, this );
             
@@ -285,9 +285,9 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
             __context__.SourceCodeLine = 2029;
             GETNEXTPARAMETER ( __context__ , ( PARAS ) , ( UDN ) ) ; 
             __context__.SourceCodeLine = 2030;
-            GETNEXTPARAMETER ( __context__ , ( PARAS ) , ( ARTIST ) ) ; 
+            GETNEXTPARAMETER ( __context__ , ( PARAS ) , ( STR ) ) ; 
             __context__.SourceCodeLine = 2031;
-            TOTALQUEUEITEMS = (ushort) ( Functions.Atoi( ARTIST ) ) ; 
+            TOTALQUEUEITEMS = (ushort) ( Functions.Atoi( STR ) ) ; 
             __context__.SourceCodeLine = 2032;
             QUEUERESPONSELENGTH  .Value = (ushort) ( TOTALQUEUEITEMS ) ; 
             __context__.SourceCodeLine = 2034;
@@ -312,14 +312,14 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
                 do 
                     { 
                     __context__.SourceCodeLine = 2047;
-                    RES = (ushort) ( GETNEXTPARAMETER( __context__ , ( PARAS ) , ( ARTIST ) ) ) ; 
+                    RES = (ushort) ( GETNEXTPARAMETER( __context__ , ( PARAS ) , ( STR ) ) ) ; 
                     __context__.SourceCodeLine = 2048;
                     if ( Functions.TestForTrue  ( ( Functions.BoolToInt (RES == 0 ))  ) ) 
                         { 
                         __context__.SourceCodeLine = 2053;
-                        GETNEXTPARAMETER ( __context__ , ( ARTIST ) , ( TITLE ) ) ; 
+                        GETNEXTPARAMETER ( __context__ , ( STR ) , ( TITLE ) ) ; 
                         __context__.SourceCodeLine = 2056;
-                        GETNEXTPARAMETER ( __context__ , ( ARTIST ) , ( TITLE ) ) ; 
+                        GETNEXTPARAMETER ( __context__ , ( STR ) , ( TITLE ) ) ; 
                         __context__.SourceCodeLine = 2058;
                         if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( (Functions.Length( TITLE ) > MAXQUEUEITEMLENGTH  .Value)))  ) ) 
                             { 
@@ -334,7 +334,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
                             } 
                         
                         __context__.SourceCodeLine = 2068;
-                        GETNEXTPARAMETER ( __context__ , ( ARTIST ) , ( TITLE ) ) ; 
+                        GETNEXTPARAMETER ( __context__ , ( STR ) , ( TITLE ) ) ; 
                         __context__.SourceCodeLine = 2069;
                         QUEUEARTISTLIST [ INDEX]  .UpdateValue ( TITLE  ) ; 
                         __context__.SourceCodeLine = 2071;
@@ -544,7 +544,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
             TIME_TO_GO  = new CrestronString( InheritedStringEncoding, 20, this );
             
             
-            ushort I = 0;
+            ushort ELAPSED = 0;
             
             ushort TOTALDURATIONSECONDS = 0;
             
@@ -575,7 +575,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
                 __context__.SourceCodeLine = 2224;
                 TRACKTOGO  .UpdateValue ( TIME_TO_GO  ) ; 
                 __context__.SourceCodeLine = 2226;
-                I = (ushort) ( Functions.Atoi( ELAPSEDSECONDS ) ) ; 
+                ELAPSED = (ushort) ( Functions.Atoi( ELAPSEDSECONDS ) ) ; 
                 __context__.SourceCodeLine = 2227;
                 TOTALDURATIONSECONDS = (ushort) ( Functions.Atoi( THECURRENTTRACKDURATION ) ) ; 
                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt (TOTALDURATIONSECONDS == 0 ))  ) ) 
@@ -586,7 +586,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
                 else 
                     { 
                     __context__.SourceCodeLine = 2229;
-                    TRACKPROGRESS  .Value = (ushort) ( (65535 * I / TOTALDURATIONSECONDS) ) ; 
+                    TRACKPROGRESS  .Value = (ushort) ( (65535 * ELAPSED / TOTALDURATIONSECONDS) ) ; 
                     } 
                 
                 } 

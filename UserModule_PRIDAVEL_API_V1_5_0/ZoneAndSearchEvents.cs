@@ -196,7 +196,7 @@ object ZONEADD_OnPush_49(Object __EventInfo__)
         __context__.SourceCodeLine = 1572;
         
         __context__.SourceCodeLine = 1574;
-        ADDMEMBERFROMZONE (  __context__ , INTERNALPLAYERLIST [ ZONEINDEXCONTEXT + ZONESWINDOWPAGE * BROWSELISTLENGTH.Value ] ) ; 
+        ADDMEMBERTOZONE (  __context__ , INTERNALPLAYERLIST [ ZONEINDEXCONTEXT + ZONESWINDOWPAGE * BROWSELISTLENGTH.Value ] ) ; 
         __context__.SourceCodeLine = 1575;
         ((DigitalOutput)SHOWZONEOPTIONS ) . Value = (ushort) ( 0 ) ; 
         
@@ -262,8 +262,8 @@ object SEARCHCRITERIASW_OnPush_52(Object __EventInfo__)
         
         ushort CURRELEMENT = 0;
         
-        CrestronString PTR;
-        PTR  = new CrestronString( InheritedStringEncoding, 500, this );
+        CrestronString SUBCRITERIA;
+        SUBCRITERIA  = new CrestronString( InheritedStringEncoding, 500, this );
         
         ushort ADVANCE = 0;
         ushort CRITERIAINDEX = 0;
@@ -280,13 +280,13 @@ object SEARCHCRITERIASW_OnPush_52(Object __EventInfo__)
         SELECTEDSEARCHCRITERIA  .UpdateValue ( CRITERIALIST [ CURRELEMENT ] . ID  ) ; 
         
         __context__.SourceCodeLine = 1602;
-        MakeString ( PTR , "{0}", CRITERIALIST [ CURRELEMENT] . SUBCRITERIA ) ; 
+        MakeString ( SUBCRITERIA , "{0}", CRITERIALIST [ CURRELEMENT] . SUBCRITERIA ) ; 
         
         __context__.SourceCodeLine = 1604;
         CRITERIAINDEX = (ushort) ( 1 ) ; 
         
         __context__.SourceCodeLine = 1605;
-        ADVANCE = (ushort) ( GETNEXTPARAMETER( __context__ , PTR, PARAMETER ) ) ; 
+        ADVANCE = (ushort) ( GETNEXTPARAMETER( __context__ , SUBCRITERIA, PARAMETER ) ) ; 
         
         __context__.SourceCodeLine = 1606;
         CURRENTSUBCRITERIALIST [ CRITERIAINDEX]  .UpdateValue ( PARAMETER  ) ; 
@@ -294,7 +294,7 @@ object SEARCHCRITERIASW_OnPush_52(Object __EventInfo__)
         __context__.SourceCodeLine = 1607;
         
         __context__.SourceCodeLine = 1609;
-        ADVANCE = (ushort) ( GETNEXTPARAMETER( __context__ , PTR, PARAMETER ) ) ; 
+        ADVANCE = (ushort) ( GETNEXTPARAMETER( __context__ , SUBCRITERIA, PARAMETER ) ) ; 
         
         __context__.SourceCodeLine = 1610;
         ((CrestronString)SEARCHSUBCRITERIALIST[ CRITERIAINDEX ])  .UpdateValue ( PARAMETER  ) ; 
@@ -302,13 +302,13 @@ object SEARCHCRITERIASW_OnPush_52(Object __EventInfo__)
         __context__.SourceCodeLine = 1611;
         
         __context__.SourceCodeLine = 1614;
-        while ( Functions.TestForTrue  ( ( Functions.BoolToInt (ADVANCE == 0 && Functions.Length( PTR ) > 0) )) ) 
+        while ( Functions.TestForTrue  ( ( Functions.BoolToInt (ADVANCE == 0 && Functions.Length( SUBCRITERIA ) > 0) )) ) 
             {
             __context__.SourceCodeLine = 1615;
             CRITERIAINDEX = (ushort) ( (CRITERIAINDEX + 1) ) ; 
             
             __context__.SourceCodeLine = 1616;
-            ADVANCE = (ushort) ( GETNEXTPARAMETER( __context__ , PTR, PARAMETER ) ) ; 
+            ADVANCE = (ushort) ( GETNEXTPARAMETER( __context__ , SUBCRITERIA, PARAMETER ) ) ; 
             
             __context__.SourceCodeLine = 1617;
             CURRENTSUBCRITERIALIST [ CRITERIAINDEX]  .UpdateValue ( PARAMETER  ) ; 
@@ -316,7 +316,7 @@ object SEARCHCRITERIASW_OnPush_52(Object __EventInfo__)
             __context__.SourceCodeLine = 1618;
             
             __context__.SourceCodeLine = 1620;
-            ADVANCE = (ushort) ( GETNEXTPARAMETER( __context__ , PTR, PARAMETER ) ) ; 
+            ADVANCE = (ushort) ( GETNEXTPARAMETER( __context__ , SUBCRITERIA, PARAMETER ) ) ; 
             
             __context__.SourceCodeLine = 1621;
             ((CrestronString)SEARCHSUBCRITERIALIST[ CRITERIAINDEX ])  .UpdateValue ( PARAMETER  ) ; 
@@ -422,18 +422,18 @@ object SAVEQUEUE_OnPush_55(Object __EventInfo__)
         { 
         ushort ADVANCE = 0;
         
-        CrestronString TEMPSTRING1;
-        TEMPSTRING1  = new CrestronString( InheritedStringEncoding, 500, this );
+        CrestronString ZONEGROUP;
+        ZONEGROUP  = new CrestronString( InheritedStringEncoding, 500, this );
         
-        ushort FIRSTPLAYER = 0;
+        ushort HASMEMBERS = 0;
         
-        CrestronString TEMPSTRING2;
-        TEMPSTRING2  = new CrestronString( InheritedStringEncoding, 100, this );
+        CrestronString MEMBER;
+        MEMBER  = new CrestronString( InheritedStringEncoding, 100, this );
         
         ushort J = 0;
         ushort I = 0;
         ushort PLAYERADVANCE = 0;
-        ushort TEMPCOORDINATOR = 0;
+        ushort COORDINATORROW = 0;
         
         
         __context__.SourceCodeLine = 1662;
@@ -449,7 +449,7 @@ object SAVEQUEUE_OnPush_55(Object __EventInfo__)
         do 
             { 
             __context__.SourceCodeLine = 1668;
-            ADVANCE = (ushort) ( GETNEXTPARAMETER( __context__ , PARAS, TEMPSTRING1 ) ) ; 
+            ADVANCE = (ushort) ( GETNEXTPARAMETER( __context__ , PARAS, ZONEGROUP ) ) ; 
             
             __context__.SourceCodeLine = 1671;
             if ( Functions.TestForTrue  ( ( Functions.BoolToInt( ADVANCE == 0 ) )) ) 
@@ -459,10 +459,10 @@ object SAVEQUEUE_OnPush_55(Object __EventInfo__)
                 __context__.SourceCodeLine = 1673;
                 
                 __context__.SourceCodeLine = 1675;
-                GETNEXTPARAMETER (  __context__ , TEMPSTRING1, ZONES[ I ].COORDINATOR ) ; 
+                GETNEXTPARAMETER (  __context__ , ZONEGROUP, ZONES[ I ].COORDINATOR ) ; 
                 
                 __context__.SourceCodeLine = 1676;
-                ZONES [ I] . PLAYERS  .UpdateValue ( TEMPSTRING1  ) ; 
+                ZONES [ I] . PLAYERS  .UpdateValue ( ZONEGROUP  ) ; 
                 
                 __context__.SourceCodeLine = 1678;
                 
@@ -473,16 +473,16 @@ object SAVEQUEUE_OnPush_55(Object __EventInfo__)
                 INTERNALPLAYERLIST [ J]  .UpdateValue ( ZONES [ I ] . COORDINATOR  ) ; 
                 
                 __context__.SourceCodeLine = 1684;
-                TEMPCOORDINATOR = (ushort) ( J ) ; 
+                COORDINATORROW = (ushort) ( J ) ; 
                 
                 __context__.SourceCodeLine = 1685;
-                FIRSTPLAYER = (ushort) ( 0 ) ; 
+                HASMEMBERS = (ushort) ( 0 ) ; 
                 
                 __context__.SourceCodeLine = 1686;
                 J = (ushort) ( (J + 1) ) ; 
                 
                 __context__.SourceCodeLine = 1687;
-                PLAYERADVANCE = (ushort) ( GETNEXTPARAMETER( __context__ , TEMPSTRING1, TEMPSTRING2 ) ) ; 
+                PLAYERADVANCE = (ushort) ( GETNEXTPARAMETER( __context__ , ZONEGROUP, MEMBER ) ) ; 
                 
                 __context__.SourceCodeLine = 1689;
                 while ( Functions.TestForTrue  ( ( Functions.BoolToInt( PLAYERADVANCE == 0 ) )) ) 
@@ -490,19 +490,19 @@ object SAVEQUEUE_OnPush_55(Object __EventInfo__)
                     __context__.SourceCodeLine = 1691;
                     
                     __context__.SourceCodeLine = 1693;
-                    FIRSTPLAYER = (ushort) ( 1 ) ; 
+                    HASMEMBERS = (ushort) ( 1 ) ; 
                     
                     __context__.SourceCodeLine = 1695;
-                    INTERNALZONESLIST [ J]  .UpdateValue ( "          " + TEMPSTRING2  ) ; 
+                    INTERNALZONESLIST [ J]  .UpdateValue ( "          " + MEMBER  ) ; 
                     
                     __context__.SourceCodeLine = 1697;
-                    INTERNALPLAYERLIST [ J]  .UpdateValue ( TEMPSTRING2  ) ; 
+                    INTERNALPLAYERLIST [ J]  .UpdateValue ( MEMBER  ) ; 
                     
                     __context__.SourceCodeLine = 1698;
                     J = (ushort) ( (J + 1) ) ; 
                     
                     __context__.SourceCodeLine = 1699;
-                    PLAYERADVANCE = (ushort) ( GETNEXTPARAMETER( __context__ , TEMPSTRING1, TEMPSTRING2 ) ) ; 
+                    PLAYERADVANCE = (ushort) ( GETNEXTPARAMETER( __context__ , ZONEGROUP, MEMBER ) ) ; 
                     
                     __context__.SourceCodeLine = 1700;
                     NOPLAYERS = (ushort) ( (NOPLAYERS + 1) ) ; 
@@ -510,10 +510,10 @@ object SAVEQUEUE_OnPush_55(Object __EventInfo__)
                     }
                 
                 __context__.SourceCodeLine = 1704;
-                if ( Functions.TestForTrue  ( ( Functions.BoolToInt( FIRSTPLAYER == 1 ) )) ) 
+                if ( Functions.TestForTrue  ( ( Functions.BoolToInt( HASMEMBERS == 1 ) )) ) 
                     {
                     __context__.SourceCodeLine = 1706;
-                    INTERNALZONESLIST [ TEMPCOORDINATOR]  .UpdateValue ( ZONES [ I ] . COORDINATOR + " (Group)"  ) ; 
+                    INTERNALZONESLIST [ COORDINATORROW]  .UpdateValue ( ZONES [ I ] . COORDINATOR + " (Group)"  ) ; 
                     }
                 
                 } 
@@ -554,19 +554,19 @@ object SAVEQUEUE_OnPush_55(Object __EventInfo__)
     /// <param name="PARAS"></param> 
     void TRACKINFO (  SplusExecutionContext __context__, CrestronString PARAS ) 
         { 
-        ushort ADVANCE = 0;
+        ushort LOADED = 0;
         
-        CrestronString TEMP;
-        TEMP  = new CrestronString( InheritedStringEncoding, 50, this );
+        CrestronString UDN;
+        UDN  = new CrestronString( InheritedStringEncoding, 50, this );
         
-        CrestronString ALBUMARTURI;
-        ALBUMARTURI  = new CrestronString( InheritedStringEncoding, 100, this );
+        CrestronString ALBUMTITLE;
+        ALBUMTITLE  = new CrestronString( InheritedStringEncoding, 100, this );
         
-        CrestronString TITLEURI;
-        TITLEURI  = new CrestronString( InheritedStringEncoding, 100, this );
+        CrestronString TRACKTITLE;
+        TRACKTITLE  = new CrestronString( InheritedStringEncoding, 100, this );
         
-        CrestronString CREATORURI;
-        CREATORURI  = new CrestronString( InheritedStringEncoding, 100, this );
+        CrestronString ARTISTNAME;
+        ARTISTNAME  = new CrestronString( InheritedStringEncoding, 100, this );
         
         CrestronString ALBUMARTURL;
         ALBUMARTURL  = new CrestronString( InheritedStringEncoding, 1000, this );
@@ -576,16 +576,16 @@ object SAVEQUEUE_OnPush_55(Object __EventInfo__)
         
         
         __context__.SourceCodeLine = 1746;
-        GETNEXTPARAMETER (  __context__ , PARAS, TEMP ) ; 
+        GETNEXTPARAMETER (  __context__ , PARAS, UDN ) ; 
         __context__.SourceCodeLine = 1747;
-        if ( Functions.TestForTrue  ( ( Functions.BoolToInt( (Functions.BoolToInt(PLAYER == TEMP ) > 0 || Functions.BoolToInt(COORDINATOR == TEMP ) > 0 )))) ) 
+        if ( Functions.TestForTrue  ( ( Functions.BoolToInt( (Functions.BoolToInt(PLAYER == UDN ) > 0 || Functions.BoolToInt(COORDINATOR == UDN ) > 0 )))) ) 
             { 
             __context__.SourceCodeLine = 1749;
-            GETNEXTPARAMETER (  __context__ , PARAS, ALBUMARTURI ) ; 
+            GETNEXTPARAMETER (  __context__ , PARAS, ALBUMTITLE ) ; 
             __context__.SourceCodeLine = 1750;
-            GETNEXTPARAMETER (  __context__ , PARAS, CREATORURI ) ; 
+            GETNEXTPARAMETER (  __context__ , PARAS, ARTISTNAME ) ; 
             __context__.SourceCodeLine = 1751;
-            GETNEXTPARAMETER (  __context__ , PARAS, TITLEURI ) ; 
+            GETNEXTPARAMETER (  __context__ , PARAS, TRACKTITLE ) ; 
             __context__.SourceCodeLine = 1752;
             GETNEXTPARAMETER (  __context__ , PARAS, ALBUMARTURL ) ; 
             __context__.SourceCodeLine = 1754;
@@ -595,13 +595,13 @@ object SAVEQUEUE_OnPush_55(Object __EventInfo__)
             __context__.SourceCodeLine = 1757;
             GETNEXTPARAMETER (  __context__ , PARAS, NUMBER ) ; 
             __context__.SourceCodeLine = 1758;
-            ADVANCE = (ushort) ( Functions.Atoi( NUMBER ) ) ; 
+            LOADED = (ushort) ( Functions.Atoi( NUMBER ) ) ; 
             __context__.SourceCodeLine = 1760;
             GETNEXTPARAMETER (  __context__ , PARAS, NUMBER ) ; 
             __context__.SourceCodeLine = 1761;
             Functions.Atoi( NUMBER ) ; 
             __context__.SourceCodeLine = 1763;
-            if ( Functions.TestForTrue  ( ( Functions.BoolToInt( ADVANCE == 0 ) )) ) 
+            if ( Functions.TestForTrue  ( ( Functions.BoolToInt( LOADED == 0 ) )) ) 
                 { 
                 __context__.SourceCodeLine = 1765;
                 TRACK  .UpdateValue ( ""  ) ; 
@@ -616,11 +616,11 @@ object SAVEQUEUE_OnPush_55(Object __EventInfo__)
             else 
                 { 
                 __context__.SourceCodeLine = 1772;
-                TRACK  .UpdateValue ( TITLEURI  ) ; 
+                TRACK  .UpdateValue ( TRACKTITLE  ) ; 
                 __context__.SourceCodeLine = 1773;
-                ARTIST  .UpdateValue ( CREATORURI  ) ; 
+                ARTIST  .UpdateValue ( ARTISTNAME  ) ; 
                 __context__.SourceCodeLine = 1774;
-                ALBUM  .UpdateValue ( ALBUMARTURI  ) ; 
+                ALBUM  .UpdateValue ( ALBUMTITLE  ) ; 
                 __context__.SourceCodeLine = 1775;
                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt( (Functions.BoolToInt(ALBUMARTURL == "null" ) > 0 || Functions.BoolToInt(ALBUMARTURL == "" ) > 0 ))) ) ) 
                     { 
