@@ -30,7 +30,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
                         {
                         __context__.SourceCodeLine = 1171;
                         __context__.SourceCodeLine = 1174;
-                        BROWSEDELAYCOUNT [ I ]  = (ushort) ( BROWSEDELAY .Value ) ; 
+                        BROWSEDELAYCOUNT [ I ]  = BROWSEDELAY .Value ; 
                         __context__.SourceCodeLine = 1175;
                         while ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue ( Functions.BoolToInt( BROWSEDELAYCOUNT[ I ] > 0 ) ) && Functions.TestForTrue ( Functions.BoolToInt( BROWSESW[ I ] .Value > 0 ) ) ) ))  ) 
                             { 
@@ -46,7 +46,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
                             {
                             __context__.SourceCodeLine = 1184;
                             __context__.SourceCodeLine = 1186;
-                            SELECTITEM ( __context__ , (ushort)( I )) ; 
+                            SELECTITEM ( __context__ , I) ; 
                             } 
                         
                         } 
@@ -59,14 +59,14 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
                             {
                             __context__.SourceCodeLine = 1197;
                             __context__.SourceCodeLine = 1199;
-                            BROWSEINTO ( __context__ , (ushort)( I )) ; 
+                            BROWSEINTO ( __context__ , I) ; 
                             } 
                         
                         else 
                             {
                             __context__.SourceCodeLine = 1203;
                             __context__.SourceCodeLine = 1205;
-                            SELECTITEM ( __context__ , (ushort)( I )) ; 
+                            SELECTITEM ( __context__ , I) ; 
                             } 
                         
                         }
@@ -102,7 +102,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
                         if ( Functions.TestForTrue  ( ( Functions.BoolToInt( BROWSEDELAYCOUNT[ I ] > 0 ) ))  ) 
                             {
                             __context__.SourceCodeLine = 1225;
-                            BROWSEINTO ( __context__ , (ushort)( I )) ; 
+                            BROWSEINTO ( __context__ , I) ; 
                             } 
                         
                         } 
@@ -150,7 +150,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
                         }
                     
                     __context__.SourceCodeLine = 1248;
-                    BROWSE ( __context__ , (CrestronString)( BROWSESTACK[ BROWSESTACKPOINTER ] . ID) , (ushort)( BROWSELISTINDEX ) , (ushort)( BROWSELISTLENGTH .Value )) ; 
+                    BROWSE ( __context__ , BROWSESTACK[ BROWSESTACKPOINTER ] . ID , BROWSELISTINDEX , BROWSELISTLENGTH .Value) ; 
                     } 
                 
                 else 
@@ -162,7 +162,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
                     __context__.SourceCodeLine = 1254;
                     BROWSEATHOME.Value = (ushort) ( 1 ) ; 
                     __context__.SourceCodeLine = 1255;
-                    BROWSE ( __context__ , (CrestronString)( BROWSESTACK[ BROWSESTACKPOINTER ] . ID) , (ushort)( BROWSELISTINDEX ) , (ushort)( BROWSELISTLENGTH .Value )) ; 
+                    BROWSE ( __context__ , BROWSESTACK[ BROWSESTACKPOINTER ] . ID , BROWSELISTINDEX , BROWSELISTLENGTH .Value) ; 
                     }
                 
                 }
@@ -188,7 +188,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
                 __context__.SourceCodeLine = 1265;
                 BROWSEATHOME.Value = (ushort) ( 1 ) ; 
                 __context__.SourceCodeLine = 1266;
-                BROWSE ( __context__ , (CrestronString)( BROWSEPARENTNAME ) , (ushort)( BROWSELISTINDEX ) , (ushort)( BROWSELISTLENGTH .Value )) ; 
+                BROWSE ( __context__ , BROWSEPARENTNAME , BROWSELISTINDEX , BROWSELISTLENGTH .Value) ; 
                 }
                 catch (Exception e) { ObjectCatchHandler(e); }
             finally { ObjectFinallyHandler(__eArgs__); }
@@ -205,9 +205,9 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
             
             
             __context__.SourceCodeLine = 1276;
-            ushort __FN_FOREND_VAL__1 = (ushort)BROWSELISTLENGTH .Value; 
+            ushort __FN_FOREND_VAL__1 = BROWSELISTLENGTH .Value; 
             ushort __FN_FORSTEP_VAL__1 = (ushort)1; 
-            for ( X  = (ushort) ( 1 ) ; (__FN_FORSTEP_VAL__1 > 0)  ? ( ( X >= 0 ) && ( X <= __FN_FOREND_VAL__1 ) ) : ( ( X <= 0 ) && ( X >= __FN_FOREND_VAL__1 ) ) ; X  = (ushort) ( (int)( X ) + (int)( __FN_FORSTEP_VAL__1 ) ) ) 
+            for ( X  = (ushort) ( 1 ) ; (__FN_FORSTEP_VAL__1 > 0)  ? ( ( X >= 0 ) && ( X <= __FN_FOREND_VAL__1 ) ) : ( ( X <= 0 ) && ( X >= __FN_FOREND_VAL__1 ) ) ; X  = (ushort) ( X + __FN_FORSTEP_VAL__1 ) ) 
                 { 
                 __context__.SourceCodeLine = 1278;
                 PLAYERLIST [ X]  .UpdateValue ( INTERNALZONESLIST [ (ZONESWINDOWPAGE * BROWSELISTLENGTH .Value) + X ]  ) ; 
@@ -279,7 +279,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
                     __context__.SourceCodeLine = 1345;
                     BROWSELISTINDEX = (ushort) ( (BROWSELISTINDEX - BROWSELISTLENGTH .Value) ) ; 
                     __context__.SourceCodeLine = 1346;
-                    BROWSE ( __context__ , (CrestronString)( BROWSESTACK[ BROWSESTACKPOINTER ] . ID) , (ushort)( BROWSELISTINDEX ) , (ushort)( BROWSELISTLENGTH .Value )) ; 
+                    BROWSE ( __context__ , BROWSESTACK[ BROWSESTACKPOINTER ] . ID , BROWSELISTINDEX , BROWSELISTLENGTH .Value) ; 
                     } 
                 
                 }
@@ -302,7 +302,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
                     __context__.SourceCodeLine = 1355;
                     BROWSELISTINDEX = (ushort) ( (BROWSELISTINDEX + BROWSELISTLENGTH .Value) ) ; 
                     __context__.SourceCodeLine = 1356;
-                    BROWSE ( __context__ , (CrestronString)( BROWSESTACK[ BROWSESTACKPOINTER ] . ID) , (ushort)( BROWSELISTINDEX ) , (ushort)( BROWSELISTLENGTH .Value )) ; 
+                    BROWSE ( __context__ , BROWSESTACK[ BROWSESTACKPOINTER ] . ID , BROWSELISTINDEX , BROWSELISTLENGTH .Value) ; 
                     } 
                 
                 }
@@ -325,9 +325,9 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
                 __context__.SourceCodeLine = 1364;
                 SEEKPOS = (ushort)( (BROWSESEEK  .UshortValue / (65535 / TOTALBROWSEITEMS)) ) ; 
                 __context__.SourceCodeLine = 1365;
-                BROWSELISTINDEX = (ushort) ( SEEKPOS ) ; 
+                BROWSELISTINDEX = SEEKPOS ; 
                 __context__.SourceCodeLine = 1366;
-                BROWSE ( __context__ , (CrestronString)( BROWSESTACK[ BROWSESTACKPOINTER ] . ID) , (ushort)( BROWSELISTINDEX ) , (ushort)( BROWSELISTLENGTH .Value )) ; 
+                BROWSE ( __context__ , BROWSESTACK[ BROWSESTACKPOINTER ] . ID , BROWSELISTINDEX , BROWSELISTLENGTH .Value) ; 
                 
                 }
                 catch (Exception e) { ObjectCatchHandler(e); }
@@ -351,7 +351,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
                     __context__.SourceCodeLine = 1375;
                     QUEUELISTINDEX = (ushort) ( (QUEUELISTINDEX - QUEUELISTLENGTH. Value) ) ; 
                     __context__.SourceCodeLine = 1376;
-                    QUERYQUEUE ( __context__ , (ushort)( QUEUELISTINDEX ) , (ushort)( QUEUELISTLENGTH .Value )) ; 
+                    QUERYQUEUE ( __context__ , QUEUELISTINDEX , QUEUELISTLENGTH .Value) ; 
                     } 
                 
                 }
@@ -372,7 +372,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
                     __context__.SourceCodeLine = 1384;
                     QUEUELISTINDEX = (ushort) ( (QUEUELISTINDEX + QUEUELISTLENGTH .Value) ) ; 
                     __context__.SourceCodeLine = 1385;
-                    QUERYQUEUE ( __context__ , (ushort)( QUEUELISTINDEX ) , (ushort)( QUEUELISTLENGTH .Value )) ; 
+                    QUERYQUEUE ( __context__ , QUEUELISTINDEX , QUEUELISTLENGTH .Value) ; 
                     } 
                 
                 }
@@ -509,7 +509,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
                 __context__.SourceCodeLine = 1434;
                 SHOWPLAYOPTIONS.Value = (ushort) ( 0 ) ; 
                 __context__.SourceCodeLine = 1435;
-                BROWSE ( __context__ , (CrestronString)( BROWSESTACK[ BROWSESTACKPOINTER ] . ID) , (ushort)( BROWSELISTINDEX ) , (ushort)( BROWSELISTLENGTH .Value )) ; 
+                BROWSE ( __context__ , BROWSESTACK[ BROWSESTACKPOINTER ] . ID , BROWSELISTINDEX , BROWSELISTLENGTH .Value) ; 
                 
                 }
                 catch (Exception e) { ObjectCatchHandler(e); }
@@ -528,7 +528,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
                 __context__.SourceCodeLine = 1442;
                 SHOWPLAYOPTIONS.Value = (ushort) ( 0 ) ; 
                 __context__.SourceCodeLine = 1443;
-                BROWSE ( __context__ , (CrestronString)( BROWSESTACK[ BROWSESTACKPOINTER ] . ID) , (ushort)( BROWSELISTINDEX ) , (ushort)( BROWSELISTLENGTH .Value )) ; 
+                BROWSE ( __context__ , BROWSESTACK[ BROWSESTACKPOINTER ] . ID , BROWSELISTINDEX , BROWSELISTLENGTH .Value) ; 
                 
                 }
                 catch (Exception e) { ObjectCatchHandler(e); }

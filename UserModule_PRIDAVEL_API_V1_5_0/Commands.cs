@@ -92,7 +92,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
                         } 
                     
                     __context__.SourceCodeLine = 504;
-                    LENGTH = (ushort)( POSITION ) ; 
+                    LENGTH = POSITION ; 
                     __context__.SourceCodeLine = 505;
                     if ( Functions.TestForTrue  ( ( Functions.BoolToInt (LENGTH == 0))  ) ) 
                         {
@@ -284,7 +284,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
             
             
             __context__.SourceCodeLine = 632;
-            STRING  .UpdateValue ( "#PLAYLINEIN," + PLAYER + ",\"\"" + (CrestronString)TEXT + "\"\""  ) ; 
+            STRING  .UpdateValue ( "#PLAYLINEIN," + PLAYER + ",\"\"" + TEXT + "\"\""  ) ; 
             __context__.SourceCodeLine = 633;
             SENDNEXTCOMMAND (  __context__ , STRING ) ; 
             
@@ -336,7 +336,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
             
             
             __context__.SourceCodeLine = 666;
-            STRING  .UpdateValue ( "#RENAMEPLAYLIST," + PLAYER + "," + INTERNALBROWSELIST [ SELECTEDBROWSEINDEX ].ID + ",\"\"" + INTERNALBROWSELIST [ SELECTEDBROWSEINDEX ].TITLE + "\"\",\"\"" + (CrestronString)TEXT + "\"\""  ) ; 
+            STRING  .UpdateValue ( "#RENAMEPLAYLIST," + PLAYER + "," + INTERNALBROWSELIST [ SELECTEDBROWSEINDEX ].ID + ",\"\"" + INTERNALBROWSELIST [ SELECTEDBROWSEINDEX ].TITLE + "\"\",\"\"" + TEXT + "\"\""  ) ; 
             __context__.SourceCodeLine = 667;
             SENDNEXTCOMMAND (  __context__ , STRING ) ; 
             
@@ -503,7 +503,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
             __context__.SourceCodeLine = 763;
             SENDNEXTCOMMAND (  __context__ , STRING ) ; 
             __context__.SourceCodeLine = 765;
-            BROWSE (  __context__ , BROWSESTACK[ BROWSESTACKPOINTER ].ID, (ushort)( BROWSELISTINDEX ), (ushort)( BROWSELISTLENGTH.Value ) ) ; 
+            BROWSE (  __context__ , BROWSESTACK[ BROWSESTACKPOINTER ].ID, BROWSELISTINDEX, BROWSELISTLENGTH.Value ) ; 
             
             }
             
@@ -559,7 +559,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
             __context__.SourceCodeLine = 798;
             SENDNEXTCOMMAND (  __context__ , STRING ) ; 
             __context__.SourceCodeLine = 801;
-            BROWSE (  __context__ , BROWSESTACK[ BROWSESTACKPOINTER ].ID, (ushort)( BROWSELISTINDEX ), (ushort)( BROWSELISTLENGTH.Value ) ) ; 
+            BROWSE (  __context__ , BROWSESTACK[ BROWSESTACKPOINTER ].ID, BROWSELISTINDEX, BROWSELISTLENGTH.Value ) ; 
             
             }
             
@@ -574,7 +574,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
             do 
                 { 
                 __context__.SourceCodeLine = 812;
-                ((CrestronString)BROWSELIST[ INDEX ]) .UpdateValue ( ""  ) ; 
+                BROWSELIST[ INDEX ] .UpdateValue ( ""  ) ; 
                 __context__.SourceCodeLine = 813;
                 INDEX = (ushort)( (INDEX + 1) ) ; 
                 }

@@ -435,12 +435,12 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
                 __context__.SourceCodeLine = 404;
                 RESIZEERROR = (ushort) ( Functions.ResizeString( ref COMMAND , (int)( COMMAPOS ) , (SplusStructureBase)null ) ) ; 
                 __context__.SourceCodeLine = 405;
-                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( !(ISERRORRESIZINGSTRING( __context__ , (ushort)( RESIZEERROR ) ) == 0) ) ))  ) 
+                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( !(ISERRORRESIZINGSTRING( __context__ , RESIZEERROR ) == 0) ) ))  ) 
                     { 
                     __context__.SourceCodeLine = 407;
-                    PROCESSRESIZESTRINGERROR (  __context__ , (ushort)( RESIZEERROR )) ; 
+                    PROCESSRESIZESTRINGERROR (  __context__ , RESIZEERROR) ; 
                     __context__.SourceCodeLine = 409;
-                    return (ushort)( RESIZEERROR) ; 
+                    return RESIZEERROR ; 
                     } 
                 
                 } 

@@ -442,8 +442,8 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
             
             
             PING.OnDigitalPush.Add( new InputChangeHandlerWrapper( PING_OnPush_0, false ) );
-            ((Crestron.Logos.SplusObjects.SocketInfo)TCPCLIENT).OnSocketConnect.Add( new SocketHandlerWrapper( TCPCLIENT_OnSocketConnect_1, false ) );
-            ((Crestron.Logos.SplusObjects.SocketInfo)TCPCLIENT).OnSocketDisconnect.Add( new SocketHandlerWrapper( TCPCLIENT_OnSocketDisconnect_2, false ) );
+            TCPCLIENT.OnSocketConnect.Add( new SocketHandlerWrapper( TCPCLIENT_OnSocketConnect_1, false ) );
+            TCPCLIENT.OnSocketDisconnect.Add( new SocketHandlerWrapper( TCPCLIENT_OnSocketDisconnect_2, false ) );
             PLAY.OnDigitalPush.Add( new InputChangeHandlerWrapper( PLAY_OnPush_3, false ) );
             BROWSETEXT.OnDigitalPush.Add( new InputChangeHandlerWrapper( BROWSETEXT_OnPush_4, false ) );
             PLAYLINEIN.OnDigitalPush.Add( new InputChangeHandlerWrapper( PLAYLINEIN_OnPush_5, false ) );
@@ -504,7 +504,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
                 SEARCHSUBCRITERIASW[i+1].OnDigitalPush.Add( new InputChangeHandlerWrapper( SEARCHSUBCRITERIASW_OnPush_53, false ) );
             PARTY.OnDigitalPush.Add( new InputChangeHandlerWrapper( PARTY_OnPush_54, false ) );
             SAVEQUEUE.OnDigitalPush.Add( new InputChangeHandlerWrapper( SAVEQUEUE_OnPush_55, false ) );
-            ((Crestron.Logos.SplusObjects.SocketInfo)TCPCLIENT).OnSocketReceive.Add( new SocketHandlerWrapper( TCPCLIENT_OnSocketReceive_56, true ) );
+            TCPCLIENT.OnSocketReceive.Add( new SocketHandlerWrapper( TCPCLIENT_OnSocketReceive_56, true ) );
             
             _SplusNVRAM.PopulateCustomAttributeList( true );
             

@@ -32,7 +32,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
         
         __context__.SourceCodeLine = 834;
         ushort __FN_FORSTART_VAL__1 = (ushort) (1) ;
-        ushort __FN_FOREND_VAL__1 = (ushort)TOTALZONES; 
+        ushort __FN_FOREND_VAL__1 = TOTALZONES; 
         int __FN_FORSTEP_VAL__1 = (int)1; 
         for (VARI  = __FN_FORSTART_VAL__1; (__FN_FORSTEP_VAL__1 > 0)  ? ((VARI  >= __FN_FORSTART_VAL__1) && (VARI  <= __FN_FOREND_VAL__1))  : ((VARI  <= __FN_FORSTART_VAL__1) && (VARI  >= __FN_FOREND_VAL__1)) ; VARI  += (ushort)__FN_FORSTEP_VAL__1) 
             { 
@@ -117,7 +117,7 @@ object TCPCLIENT_OnSocketConnect_1 ( Object __Info__ )
                 __context__.SourceCodeLine = 874;
                 BROWSELISTINDEX = (ushort) ( 0 ) ; 
                 __context__.SourceCodeLine = 876;
-                BROWSE (  __context__ , "", (ushort)( BROWSELISTINDEX ), (ushort)( BROWSELISTLENGTH.UshortValue )) ; 
+                BROWSE (  __context__ , "", BROWSELISTINDEX, BROWSELISTLENGTH.UshortValue) ; 
                 __context__.SourceCodeLine = 877;
                 BROWSESTACKPOINTER = (ushort) ( 0 ) ; 
                 __context__.SourceCodeLine = 878;
@@ -129,7 +129,7 @@ object TCPCLIENT_OnSocketConnect_1 ( Object __Info__ )
                 __context__.SourceCodeLine = 883;
                 QUEUELISTINDEX = (ushort) ( 0 ) ; 
                 __context__.SourceCodeLine = 884;
-                QUERYQUEUE (  __context__ , (ushort)( QUEUELISTINDEX ), (ushort)( QUEUELISTLENGTH.UshortValue )) ; 
+                QUERYQUEUE (  __context__ , QUEUELISTINDEX, QUEUELISTLENGTH.UshortValue) ; 
                 } 
             
             
@@ -228,7 +228,7 @@ object BROWSETEXT_OnPush_4 ( Object __EventInfo__ )
         {
             SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
             __context__.SourceCodeLine = 918;
-            SENDBROWSETEXT (  __context__ , (ushort)( BROWSELISTINDEX ), (ushort)( BROWSELISTLENGTH.UshortValue )) ; 
+            SENDBROWSETEXT (  __context__ , BROWSELISTINDEX, BROWSELISTLENGTH.UshortValue) ; 
             
             
         }
@@ -562,7 +562,7 @@ object VOLUMEIN_OnChange_14 ( Object __EventInfo__ )
             
             
             __context__.SourceCodeLine = 1028;
-            VOLUMECMD  .UpdateValue ( "#VOLUME,"  + PLAYER  + ","  + Functions.ItoA ( (int) ( VOLUMEIN.UshortValue / 655 ) )  ) ; 
+            VOLUMECMD  .UpdateValue ( "#VOLUME,"  + PLAYER  + ","  + Functions.ItoA ( VOLUMEIN.UshortValue / 655 )  ) ; 
             __context__.SourceCodeLine = 1029;
             SENDNEXTCOMMAND (  __context__ , VOLUMECMD) ; 
             
@@ -587,7 +587,7 @@ CrestronString SLITOSTRING ( SplusExecutionContext __context__, int I )
     
     
     __context__.SourceCodeLine = 1036;
-    MakeString ( S , "{0:d}", (int)I) ; 
+    MakeString ( S , "{0:d}", I) ; 
     __context__.SourceCodeLine = 1038;
     return ( S ) ; 
     
@@ -605,7 +605,7 @@ object SEEK_OnChange_15 ( Object __EventInfo__ )
             
             
             __context__.SourceCodeLine = 1047;
-            SEEKCMD  .UpdateValue ( "#SEEK,"  + PLAYER  + ","  + Functions.ItoA ( (int) ( SEEK.UshortValue ) )  + ",65535"  ) ; 
+            SEEKCMD  .UpdateValue ( "#SEEK,"  + PLAYER  + ","  + Functions.ItoA ( SEEK.UshortValue )  + ",65535"  ) ; 
             __context__.SourceCodeLine = 1048;
             SENDNEXTCOMMAND (  __context__ , SEEKCMD) ; 
             
@@ -657,7 +657,7 @@ object FASTFORWARD_OnPush_16 ( Object __EventInfo__ )
             while ( Functions.TestForTrue  ( ( Functions.BoolToInt (FASTFORWARD.Value > 0))  ) ) 
                 { 
                 __context__.SourceCodeLine = 1071;
-                FFCOMMAND  .UpdateValue ( "#FASTFORWARD,"  + PLAYER  + ","  + Functions.ItoA ( (int) ( FFLEVEL ) )  ) ; 
+                FFCOMMAND  .UpdateValue ( "#FASTFORWARD,"  + PLAYER  + ","  + Functions.ItoA ( FFLEVEL )  ) ; 
                 __context__.SourceCodeLine = 1072;
                 SENDNEXTCOMMAND (  __context__ , FFCOMMAND) ; 
                 __context__.SourceCodeLine = 1073;
@@ -722,7 +722,7 @@ object REWIND_OnPush_17 ( Object __EventInfo__ )
             while ( Functions.TestForTrue  ( ( Functions.BoolToInt (REWIND.Value > 0))  ) ) 
                 { 
                 __context__.SourceCodeLine = 1104;
-                REWCOMMAND  .UpdateValue ( "#REWIND,"  + PLAYER  + ","  + Functions.ItoA ( (int) ( REWLEVEL ) )  ) ; 
+                REWCOMMAND  .UpdateValue ( "#REWIND,"  + PLAYER  + ","  + Functions.ItoA ( REWLEVEL )  ) ; 
                 __context__.SourceCodeLine = 1105;
                 SENDNEXTCOMMAND (  __context__ , REWCOMMAND) ; 
                 __context__.SourceCodeLine = 1106;
@@ -771,7 +771,7 @@ void BROWSEINTO ( SplusExecutionContext __context__, ushort I )
     __context__.SourceCodeLine = 1128;
     BROWSEATHOME.Value = (ushort) ( 0 ) ; 
     __context__.SourceCodeLine = 1129;
-    BROWSE (  __context__ , INTERNALBROWSELIST[ I ] . ID, (ushort)( BROWSELISTINDEX ), (ushort)( BROWSELISTLENGTH.UshortValue )) ; 
+    BROWSE (  __context__ , INTERNALBROWSELIST[ I ] . ID, BROWSELISTINDEX, BROWSELISTLENGTH.UshortValue) ; 
     
     }
     
@@ -779,23 +779,23 @@ void SELECTITEM ( SplusExecutionContext __context__, ushort I )
     { 
     
     __context__.SourceCodeLine = 1134;
-    SELECTEDBROWSEINDEX = (ushort) ( I ) ; 
+    SELECTEDBROWSEINDEX = I ; 
     __context__.SourceCodeLine = 1135;
     SELECTEDTITLE  .UpdateValue ( INTERNALBROWSELIST [ I ] . TITLE  ) ; 
     __context__.SourceCodeLine = 1136;
     SELECTEDARTURL  .UpdateValue ( INTERNALBROWSELIST [ I ] . URL  ) ; 
     __context__.SourceCodeLine = 1138;
-    SELECTEDITEMATTRIBUTEPLAYABLE.Value = (ushort) ( INTERNALBROWSELIST[ I ] . ISPLAYABLE ) ; 
+    SELECTEDITEMATTRIBUTEPLAYABLE.Value = INTERNALBROWSELIST[ I ] . ISPLAYABLE ; 
     __context__.SourceCodeLine = 1139;
-    SELECTEDITEMATTRIBUTEQUEUEABLE.Value = (ushort) ( INTERNALBROWSELIST[ I ] . ISQUEUEABLE ) ; 
+    SELECTEDITEMATTRIBUTEQUEUEABLE.Value = INTERNALBROWSELIST[ I ] . ISQUEUEABLE ; 
     __context__.SourceCodeLine = 1140;
-    SELECTEDITEMATTRIBUTEPLAYLIST.Value = (ushort) ( INTERNALBROWSELIST[ I ] . ISPLAYLIST ) ; 
+    SELECTEDITEMATTRIBUTEPLAYLIST.Value = INTERNALBROWSELIST[ I ] . ISPLAYLIST ; 
     __context__.SourceCodeLine = 1141;
-    SELECTEDITEMATTRIBUTEFAVOURITE.Value = (ushort) ( INTERNALBROWSELIST[ I ] . ISFAVOURITE ) ; 
+    SELECTEDITEMATTRIBUTEFAVOURITE.Value = INTERNALBROWSELIST[ I ] . ISFAVOURITE ; 
     __context__.SourceCodeLine = 1142;
-    SELECTEDITEMATTRIBUTEFAVOURITEABLE.Value = (ushort) ( INTERNALBROWSELIST[ I ] . ISFAVOURITEABLE ) ; 
+    SELECTEDITEMATTRIBUTEFAVOURITEABLE.Value = INTERNALBROWSELIST[ I ] . ISFAVOURITEABLE ; 
     __context__.SourceCodeLine = 1143;
-    SELECTEDITEMATTRIBUTECONTAINER.Value = (ushort) ( INTERNALBROWSELIST[ I ] . ISCONTAINER ) ; 
+    SELECTEDITEMATTRIBUTECONTAINER.Value = INTERNALBROWSELIST[ I ] . ISCONTAINER ; 
     __context__.SourceCodeLine = 1145;
     SHOWPLAYOPTIONS.Value = (ushort) ( 1 ) ; 
     

@@ -273,7 +273,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
             for ( IDX  = __FN_FORSTART_VAL__1; (__FN_FORSTEP_VAL__1 > 0)  ? ( (IDX  >= __FN_FORSTART_VAL__1) && (IDX  <= __FN_FOREND_VAL__1) ) : ( (IDX  <= __FN_FORSTART_VAL__1) && (IDX  >= __FN_FOREND_VAL__1) ) ; IDX  += (ushort)__FN_FORSTEP_VAL__1) 
                 { 
                 __context__.SourceCodeLine = 2402;
-                BROWSEDELAYCOUNT [ IDX ]  = (ushort) ( BROWSEDELAY  .Value ) ; 
+                BROWSEDELAYCOUNT [ IDX ]  = BROWSEDELAY  .Value ; 
                 __context__.SourceCodeLine = 2400;
                 }
             
@@ -285,7 +285,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
             if ( Functions.TestForTrue  ( ( Functions.BoolToInt (STATUS_SOCKET < 0 ))  ) ) 
                 {
                 __context__.SourceCodeLine = 2409;
-                Print( "Error connecting socket to address {0} on port  {1:d}", (object)(HOST), (short)PORT  .Value) ; 
+                Print( "Error connecting socket to address {0} on port  {1:d}", HOST, (short)PORT  .Value) ; 
                 }
             
             __context__.SourceCodeLine = 2412;

@@ -28,7 +28,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
             __context__.SourceCodeLine = 1828;
             TOTALBROWSEITEMS = (ushort) ( Functions.Atoi( STR ) ) ; 
             __context__.SourceCodeLine = 1829;
-            BROWSERESPONSELENGTH  .Value = (ushort) ( TOTALBROWSEITEMS ) ; 
+            BROWSERESPONSELENGTH  .Value = TOTALBROWSEITEMS ; 
             __context__.SourceCodeLine = 1831;
             GETNEXTPARAMETER ( __context__ , ( PARAS ) , ( STR ) ) ; 
             __context__.SourceCodeLine = 1832;
@@ -52,7 +52,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
             do 
                 { 
                 __context__.SourceCodeLine = 1846;
-                RES = (ushort) ( GETNEXTPARAMETER( __context__ , ( PARAS ) , ( STR ) ) ) ; 
+                RES = GETNEXTPARAMETER( __context__ , ( PARAS ) , ( STR ) ) ; 
                 __context__.SourceCodeLine = 1848;
                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt (RES == 0 ))  ) ) 
                     { 
@@ -67,9 +67,9 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
                     if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( (Functions.Length( TITLE ) > MAXBROWSEITEMLENGTH  .Value)))  ) ) 
                         { 
                         __context__.SourceCodeLine = 1861;
-                        BROWSELIST [ I]  .UpdateValue ( Functions.Left( TITLE ,  (int) ( MAXBROWSEITEMLENGTH  .Value ) ) + "..."  ) ; 
+                        BROWSELIST [ I]  .UpdateValue ( Functions.Left( TITLE ,  MAXBROWSEITEMLENGTH  .Value ) + "..."  ) ; 
                         __context__.SourceCodeLine = 1862;
-                        INTERNALBROWSELIST [ I] . TITLE  .UpdateValue ( Functions.Left( TITLE ,  (int) ( MAXBROWSEITEMLENGTH  .Value ) ) + "..."  ) ; 
+                        INTERNALBROWSELIST [ I] . TITLE  .UpdateValue ( Functions.Left( TITLE ,  MAXBROWSEITEMLENGTH  .Value ) + "..."  ) ; 
                         } 
                     
                     else 
@@ -109,14 +109,14 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
                         { 
                         __context__.SourceCodeLine = 1897;
                         __context__.SourceCodeLine = 1898;
-                        INTERNALBROWSELIST [ I] . ISCONTAINER = (int) ( 1 ) ; 
+                        INTERNALBROWSELIST [ I] . ISCONTAINER = 1 ; 
                         } 
                     
                     else 
                         { 
                         __context__.SourceCodeLine = 1902;
                         __context__.SourceCodeLine = 1903;
-                        INTERNALBROWSELIST [ I] . ISCONTAINER = (int) ( 0 ) ; 
+                        INTERNALBROWSELIST [ I] . ISCONTAINER = 0 ; 
                         } 
                     
                     __context__.SourceCodeLine = 1907;
@@ -124,14 +124,14 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
                         { 
                         __context__.SourceCodeLine = 1909;
                         __context__.SourceCodeLine = 1910;
-                        INTERNALBROWSELIST [ I] . ISPLAYABLE = (int) ( 1 ) ; 
+                        INTERNALBROWSELIST [ I] . ISPLAYABLE = 1 ; 
                         } 
                     
                     else 
                         { 
                         __context__.SourceCodeLine = 1914;
                         __context__.SourceCodeLine = 1915;
-                        INTERNALBROWSELIST [ I] . ISPLAYABLE = (int) ( 0 ) ; 
+                        INTERNALBROWSELIST [ I] . ISPLAYABLE = 0 ; 
                         } 
                     
                     __context__.SourceCodeLine = 1919;
@@ -139,14 +139,14 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
                         { 
                         __context__.SourceCodeLine = 1921;
                         __context__.SourceCodeLine = 1922;
-                        INTERNALBROWSELIST [ I] . ISQUEUEABLE = (int) ( 1 ) ; 
+                        INTERNALBROWSELIST [ I] . ISQUEUEABLE = 1 ; 
                         } 
                     
                     else 
                         { 
                         __context__.SourceCodeLine = 1926;
                         __context__.SourceCodeLine = 1927;
-                        INTERNALBROWSELIST [ I] . ISQUEUEABLE = (int) ( 0 ) ; 
+                        INTERNALBROWSELIST [ I] . ISQUEUEABLE = 0 ; 
                         } 
                     
                     __context__.SourceCodeLine = 1931;
@@ -154,14 +154,14 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
                         { 
                         __context__.SourceCodeLine = 1933;
                         __context__.SourceCodeLine = 1934;
-                        INTERNALBROWSELIST [ I] . ISFAVOURITE = (int) ( 1 ) ; 
+                        INTERNALBROWSELIST [ I] . ISFAVOURITE = 1 ; 
                         } 
                     
                     else 
                         { 
                         __context__.SourceCodeLine = 1938;
                         __context__.SourceCodeLine = 1939;
-                        INTERNALBROWSELIST [ I] . ISFAVOURITE = (int) ( 0 ) ; 
+                        INTERNALBROWSELIST [ I] . ISFAVOURITE = 0 ; 
                         } 
                     
                     __context__.SourceCodeLine = 1943;
@@ -169,14 +169,14 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
                         { 
                         __context__.SourceCodeLine = 1945;
                         __context__.SourceCodeLine = 1946;
-                        INTERNALBROWSELIST [ I] . ISFAVOURITEABLE = (int) ( 1 ) ; 
+                        INTERNALBROWSELIST [ I] . ISFAVOURITEABLE = 1 ; 
                         } 
                     
                     else 
                         { 
                         __context__.SourceCodeLine = 1950;
                         __context__.SourceCodeLine = 1951;
-                        INTERNALBROWSELIST [ I] . ISFAVOURITEABLE = (int) ( 0 ) ; 
+                        INTERNALBROWSELIST [ I] . ISFAVOURITEABLE = 0 ; 
                         } 
                     
                     __context__.SourceCodeLine = 1955;
@@ -184,14 +184,14 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
                         { 
                         __context__.SourceCodeLine = 1957;
                         __context__.SourceCodeLine = 1958;
-                        INTERNALBROWSELIST [ I] . ISPLAYLIST = (int) ( 1 ) ; 
+                        INTERNALBROWSELIST [ I] . ISPLAYLIST = 1 ; 
                         } 
                     
                     else 
                         { 
                         __context__.SourceCodeLine = 1962;
                         __context__.SourceCodeLine = 1963;
-                        INTERNALBROWSELIST [ I] . ISPLAYLIST = (int) ( 0 ) ; 
+                        INTERNALBROWSELIST [ I] . ISPLAYLIST = 0 ; 
                         } 
                     
                     __context__.SourceCodeLine = 1967;
@@ -261,7 +261,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
                 
                 __context__.SourceCodeLine = 2014;
                 __context__.SourceCodeLine = 2015;
-                QUERYQUEUE (  __context__ , (ushort)( QUEUELISTINDEX ), (ushort)( QUEUELISTLENGTH  .Value )) ; 
+                QUERYQUEUE (  __context__ , QUEUELISTINDEX, QUEUELISTLENGTH  .Value) ; 
                 }
             
             
@@ -289,7 +289,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
             __context__.SourceCodeLine = 2031;
             TOTALQUEUEITEMS = (ushort) ( Functions.Atoi( STR ) ) ; 
             __context__.SourceCodeLine = 2032;
-            QUEUERESPONSELENGTH  .Value = (ushort) ( TOTALQUEUEITEMS ) ; 
+            QUEUERESPONSELENGTH  .Value = TOTALQUEUEITEMS ; 
             __context__.SourceCodeLine = 2034;
             if ( Functions.TestForTrue  ( ( Functions.BoolToInt (TOTALQUEUEITEMS == 0 ))  ) ) 
                 { 
@@ -312,7 +312,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
                 do 
                     { 
                     __context__.SourceCodeLine = 2047;
-                    RES = (ushort) ( GETNEXTPARAMETER( __context__ , ( PARAS ) , ( STR ) ) ) ; 
+                    RES = GETNEXTPARAMETER( __context__ , ( PARAS ) , ( STR ) ) ; 
                     __context__.SourceCodeLine = 2048;
                     if ( Functions.TestForTrue  ( ( Functions.BoolToInt (RES == 0 ))  ) ) 
                         { 
@@ -324,7 +324,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
                         if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( (Functions.Length( TITLE ) > MAXQUEUEITEMLENGTH  .Value)))  ) ) 
                             { 
                             __context__.SourceCodeLine = 2060;
-                            QUEUELIST [ INDEX]  .UpdateValue ( Functions.Left( TITLE ,  (int) ( MAXQUEUEITEMLENGTH  .Value ) ) + "..."  ) ; 
+                            QUEUELIST [ INDEX]  .UpdateValue ( Functions.Left( TITLE ,  MAXQUEUEITEMLENGTH  .Value ) + "..."  ) ; 
                             } 
                         
                         else 
@@ -397,15 +397,15 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
             do 
                 { 
                 __context__.SourceCodeLine = 2109;
-                RES = (ushort) ( GETNEXTPARAMETER( __context__ , ( PARAS ) , ( CRITERIALIST [ I] . ID ) ) ) ; 
+                RES = GETNEXTPARAMETER( __context__ , ( PARAS ) , ( CRITERIALIST [ I] . ID ) ) ; 
                 __context__.SourceCodeLine = 2110;
                 
                 __context__.SourceCodeLine = 2112;
-                RES = (ushort) ( GETNEXTPARAMETER( __context__ , ( PARAS ) , ( CRITERIALIST [ I] . CNAME ) ) ) ; 
+                RES = GETNEXTPARAMETER( __context__ , ( PARAS ) , ( CRITERIALIST [ I] . CNAME ) ) ; 
                 __context__.SourceCodeLine = 2113;
                 
                 __context__.SourceCodeLine = 2115;
-                RES = (ushort) ( GETNEXTPARAMETER( __context__ , ( PARAS ) , ( CRITERIALIST [ I] . SUBCRITERIA ) ) ) ; 
+                RES = GETNEXTPARAMETER( __context__ , ( PARAS ) , ( CRITERIALIST [ I] . SUBCRITERIA ) ) ; 
                 __context__.SourceCodeLine = 2116;
                 
                 __context__.SourceCodeLine = 2118;

@@ -46,7 +46,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
                 __context__.SourceCodeLine = 1517;
                 BROWSELISTINDEX = (ushort) ( 0 ) ; 
                 __context__.SourceCodeLine = 1518;
-                BROWSE (  __context__ , "", (ushort)( BROWSELISTINDEX ), (ushort)( BROWSELISTLENGTH.Value )) ; 
+                BROWSE (  __context__ , "", BROWSELISTINDEX, BROWSELISTLENGTH.Value) ; 
                 __context__.SourceCodeLine = 1519;
                 BROWSESTACKPOINTER = (ushort) ( 0 ) ; 
                 __context__.SourceCodeLine = 1520;
@@ -58,9 +58,9 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
                 __context__.SourceCodeLine = 1525;
                 QUEUELISTINDEX = (ushort) ( 0 ) ; 
                 __context__.SourceCodeLine = 1526;
-                QUERYQUEUE (  __context__ , (ushort)( QUEUELISTINDEX ), (ushort)( QUEUELISTLENGTH.Value )) ; 
+                QUERYQUEUE (  __context__ , QUEUELISTINDEX, QUEUELISTLENGTH.Value) ; 
                 __context__.SourceCodeLine = 1527;
-                ((DigitalOutput)SHOWZONEOPTIONS ) . Value = (ushort) ( 0 ) ; 
+                SHOWZONEOPTIONS . Value = (ushort) ( 0 ) ; 
                 
                 
                 
@@ -198,7 +198,7 @@ object ZONEADD_OnPush_49(Object __EventInfo__)
         __context__.SourceCodeLine = 1574;
         ADDMEMBERTOZONE (  __context__ , INTERNALPLAYERLIST [ ZONEINDEXCONTEXT + ZONESWINDOWPAGE * BROWSELISTLENGTH.Value ] ) ; 
         __context__.SourceCodeLine = 1575;
-        ((DigitalOutput)SHOWZONEOPTIONS ) . Value = (ushort) ( 0 ) ; 
+        SHOWZONEOPTIONS . Value = (ushort) ( 0 ) ; 
         
         
     }
@@ -221,7 +221,7 @@ object ZONEREMOVE_OnPush_50(Object __EventInfo__)
         __context__.SourceCodeLine = 1580;
         REMOVEMEMBERFROMZONE (  __context__ , INTERNALPLAYERLIST [ ZONEINDEXCONTEXT + ZONESWINDOWPAGE * BROWSELISTLENGTH.Value ] ) ; 
         __context__.SourceCodeLine = 1581;
-        ((DigitalOutput)SHOWZONEOPTIONS ) . Value = (ushort) ( 0 ) ; 
+        SHOWZONEOPTIONS . Value = (ushort) ( 0 ) ; 
         
         
     }
@@ -241,7 +241,7 @@ object ZONECANCEL_OnPush_51(Object __EventInfo__)
         
         
         __context__.SourceCodeLine = 1586;
-        ((DigitalOutput)SHOWZONEOPTIONS ) . Value = (ushort) ( 0 ) ; 
+        SHOWZONEOPTIONS . Value = (ushort) ( 0 ) ; 
         
         
     }
@@ -286,7 +286,7 @@ object SEARCHCRITERIASW_OnPush_52(Object __EventInfo__)
         CRITERIAINDEX = (ushort) ( 1 ) ; 
         
         __context__.SourceCodeLine = 1605;
-        ADVANCE = (ushort) ( GETNEXTPARAMETER( __context__ , SUBCRITERIA, PARAMETER ) ) ; 
+        ADVANCE = GETNEXTPARAMETER( __context__ , SUBCRITERIA, PARAMETER ) ; 
         
         __context__.SourceCodeLine = 1606;
         CURRENTSUBCRITERIALIST [ CRITERIAINDEX]  .UpdateValue ( PARAMETER  ) ; 
@@ -294,10 +294,10 @@ object SEARCHCRITERIASW_OnPush_52(Object __EventInfo__)
         __context__.SourceCodeLine = 1607;
         
         __context__.SourceCodeLine = 1609;
-        ADVANCE = (ushort) ( GETNEXTPARAMETER( __context__ , SUBCRITERIA, PARAMETER ) ) ; 
+        ADVANCE = GETNEXTPARAMETER( __context__ , SUBCRITERIA, PARAMETER ) ; 
         
         __context__.SourceCodeLine = 1610;
-        ((CrestronString)SEARCHSUBCRITERIALIST[ CRITERIAINDEX ])  .UpdateValue ( PARAMETER  ) ; 
+        SEARCHSUBCRITERIALIST[ CRITERIAINDEX ]  .UpdateValue ( PARAMETER  ) ; 
         
         __context__.SourceCodeLine = 1611;
         
@@ -308,7 +308,7 @@ object SEARCHCRITERIASW_OnPush_52(Object __EventInfo__)
             CRITERIAINDEX = (ushort) ( (CRITERIAINDEX + 1) ) ; 
             
             __context__.SourceCodeLine = 1616;
-            ADVANCE = (ushort) ( GETNEXTPARAMETER( __context__ , SUBCRITERIA, PARAMETER ) ) ; 
+            ADVANCE = GETNEXTPARAMETER( __context__ , SUBCRITERIA, PARAMETER ) ; 
             
             __context__.SourceCodeLine = 1617;
             CURRENTSUBCRITERIALIST [ CRITERIAINDEX]  .UpdateValue ( PARAMETER  ) ; 
@@ -316,10 +316,10 @@ object SEARCHCRITERIASW_OnPush_52(Object __EventInfo__)
             __context__.SourceCodeLine = 1618;
             
             __context__.SourceCodeLine = 1620;
-            ADVANCE = (ushort) ( GETNEXTPARAMETER( __context__ , SUBCRITERIA, PARAMETER ) ) ; 
+            ADVANCE = GETNEXTPARAMETER( __context__ , SUBCRITERIA, PARAMETER ) ; 
             
             __context__.SourceCodeLine = 1621;
-            ((CrestronString)SEARCHSUBCRITERIALIST[ CRITERIAINDEX ])  .UpdateValue ( PARAMETER  ) ; 
+            SEARCHSUBCRITERIALIST[ CRITERIAINDEX ]  .UpdateValue ( PARAMETER  ) ; 
             
             __context__.SourceCodeLine = 1622;
             __context__.SourceCodeLine = 1614;
@@ -449,7 +449,7 @@ object SAVEQUEUE_OnPush_55(Object __EventInfo__)
         do 
             { 
             __context__.SourceCodeLine = 1668;
-            ADVANCE = (ushort) ( GETNEXTPARAMETER( __context__ , PARAS, ZONEGROUP ) ) ; 
+            ADVANCE = GETNEXTPARAMETER( __context__ , PARAS, ZONEGROUP ) ; 
             
             __context__.SourceCodeLine = 1671;
             if ( Functions.TestForTrue  ( ( Functions.BoolToInt( ADVANCE == 0 ) )) ) 
@@ -473,7 +473,7 @@ object SAVEQUEUE_OnPush_55(Object __EventInfo__)
                 INTERNALPLAYERLIST [ J]  .UpdateValue ( ZONES [ I ] . COORDINATOR  ) ; 
                 
                 __context__.SourceCodeLine = 1684;
-                COORDINATORROW = (ushort) ( J ) ; 
+                COORDINATORROW = J ; 
                 
                 __context__.SourceCodeLine = 1685;
                 HASMEMBERS = (ushort) ( 0 ) ; 
@@ -482,7 +482,7 @@ object SAVEQUEUE_OnPush_55(Object __EventInfo__)
                 J = (ushort) ( (J + 1) ) ; 
                 
                 __context__.SourceCodeLine = 1687;
-                PLAYERADVANCE = (ushort) ( GETNEXTPARAMETER( __context__ , ZONEGROUP, MEMBER ) ) ; 
+                PLAYERADVANCE = GETNEXTPARAMETER( __context__ , ZONEGROUP, MEMBER ) ; 
                 
                 __context__.SourceCodeLine = 1689;
                 while ( Functions.TestForTrue  ( ( Functions.BoolToInt( PLAYERADVANCE == 0 ) )) ) 
@@ -502,7 +502,7 @@ object SAVEQUEUE_OnPush_55(Object __EventInfo__)
                     J = (ushort) ( (J + 1) ) ; 
                     
                     __context__.SourceCodeLine = 1699;
-                    PLAYERADVANCE = (ushort) ( GETNEXTPARAMETER( __context__ , ZONEGROUP, MEMBER ) ) ; 
+                    PLAYERADVANCE = GETNEXTPARAMETER( __context__ , ZONEGROUP, MEMBER ) ; 
                     
                     __context__.SourceCodeLine = 1700;
                     NOPLAYERS = (ushort) ( (NOPLAYERS + 1) ) ; 
@@ -527,13 +527,13 @@ object SAVEQUEUE_OnPush_55(Object __EventInfo__)
         TOTALZONES = (ushort) ( (I - 1) ) ; 
         
         __context__.SourceCodeLine = 1716;
-        ZONESRESPONSELENGTH  .Value = (ushort) ( TOTALZONES ) ; 
+        ZONESRESPONSELENGTH  .Value = TOTALZONES ; 
         
         __context__.SourceCodeLine = 1718;
         do 
             { 
             __context__.SourceCodeLine = 1720;
-            ((CrestronString)PLAYERLIST[ J ])  .UpdateValue ( ""  ) ; 
+            PLAYERLIST[ J ]  .UpdateValue ( ""  ) ; 
             
             __context__.SourceCodeLine = 1722;
             J = (ushort) ( (J + 1) ) ; 
@@ -667,17 +667,17 @@ object SAVEQUEUE_OnPush_55(Object __EventInfo__)
             if ( Functions.TestForTrue  ( ( Functions.BoolToInt( VOLUME == "-1" ) )) ) 
                 { 
                 __context__.SourceCodeLine = 1802;
-                ((DigitalOutput)PLAYERHASFIXEDVOLUME ) . Value = (ushort) ( 1 ) ; 
+                PLAYERHASFIXEDVOLUME . Value = (ushort) ( 1 ) ; 
                 __context__.SourceCodeLine = 1803;
-                ((AnalogOutput)VOLUMEOUT ) . Value = (ushort) ( 0 ) ; 
+                VOLUMEOUT . Value = (ushort) ( 0 ) ; 
                 } 
             
             else 
                 { 
                 __context__.SourceCodeLine = 1807;
-                ((DigitalOutput)PLAYERHASFIXEDVOLUME ) . Value = (ushort) ( 0 ) ; 
+                PLAYERHASFIXEDVOLUME . Value = (ushort) ( 0 ) ; 
                 __context__.SourceCodeLine = 1808;
-                ((AnalogOutput)VOLUMEOUT ) . Value = (ushort) ( Functions.Atoi( VOLUME ) * 655 ) ; 
+                VOLUMEOUT . Value = (ushort) ( Functions.Atoi( VOLUME ) * 655 ) ; 
                 } 
             
             } 
