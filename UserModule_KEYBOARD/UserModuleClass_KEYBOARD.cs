@@ -712,7 +712,7 @@ object DELETEBUT_OnPush_36 ( Object __EventInfo__ )
     {
     SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
     __context__.SourceCodeLine = 298;
-    TYPESSTRINGBUILDER  .UpdateValue ( Functions.Mid ( TYPESSTRINGBUILDER , (int)( 1 ) , (int)( (Functions.Length( TYPESSTRINGBUILDER ) - 1) ) )  ) ; 
+    TYPESSTRINGBUILDER  .UpdateValue ( Functions.Mid ( TYPESSTRINGBUILDER , 1 , Functions.Length( TYPESSTRINGBUILDER ) - 1 )  ) ; 
     __context__.SourceCodeLine = 299;
     TYPEDSTRINGTORETURN  .UpdateValue ( TYPESSTRINGBUILDER  ) ; 
     }

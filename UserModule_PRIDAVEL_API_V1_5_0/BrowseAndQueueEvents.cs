@@ -8,8 +8,6 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
 {
     public partial class UserModuleClass_PRIDAVEL_API_V1_5_0 : SplusObject
     {
-        #region OnPush-type Events
-
         private object BROWSESW_OnPush_19 (object __EventInfo__)
         {
             SignalEventArgs __eArgs__ = (SignalEventArgs)__EventInfo__;
@@ -79,10 +77,6 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
             return this;
         }
 
-        #endregion
-
-        #region OnRelease-type Events
-
         private object BROWSESW_OnRelease_20 (object __EventInfo__)
         {
             SignalEventArgs __eArgs__ = (SignalEventArgs)__EventInfo__;
@@ -114,10 +108,6 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
             finally { ObjectFinallyHandler(__eArgs__); }
             return this;
         }
-
-        #endregion
-
-        #region OnPush-type Events
 
         private object BROWSEBACK_OnPush_21 (object __EventInfo__)
         {
@@ -195,10 +185,6 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
             return this;
         }
 
-        #endregion
-
-        #region Zones Window Methods
-
         private void UPDATEZONESWINDOW ( SplusExecutionContext __context__ ) 
             { 
             ushort X = 0;
@@ -217,10 +203,6 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
             
             }
             
-        #endregion
-
-        #region OnPush-type Events
-
         private object ZONEPAGEUP_OnPush_23 (object __EventInfo__)
         {
             SignalEventArgs __eArgs__ = (SignalEventArgs)__EventInfo__;
@@ -311,10 +293,6 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
             return this;
         }
 
-        #endregion
-
-        #region OnChange-type Events
-
         private object BROWSESEEK_OnChange_27 (object __EventInfo__)
         {
             SignalEventArgs __eArgs__ = (SignalEventArgs)__EventInfo__;
@@ -334,10 +312,6 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
             finally { ObjectFinallyHandler(__eArgs__); }
             return this;
         }
-
-        #endregion
-
-        #region OnPush-type Events
 
         private object QUEUEPAGEUP_OnPush_28 (object __EventInfo__)
         {
@@ -664,8 +638,6 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
             finally { ObjectFinallyHandler(__eArgs__); }
             return this;
         }
-        #endregion
-
 
     }
 }

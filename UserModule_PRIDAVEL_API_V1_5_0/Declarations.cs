@@ -256,7 +256,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
         {
             
             __context__.SourceCodeLine = 271;
-            return ( Crestron.Logos.SplusObjects.CrestronString ) ( "1.5" ) ; 
+            return "1.5" ; 
             
         }
         

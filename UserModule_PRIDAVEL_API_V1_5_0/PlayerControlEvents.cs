@@ -1,7 +1,6 @@
 using System;
 using Crestron.Logos.SplusObjects;
 using Crestron.Logos.SplusLibrary;
-using UserModule_PRIDAVEL_API_V1_5_0;
 
 namespace UserModule_PRIDAVEL_API_V1_5_0
 {

@@ -4,13 +4,8 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
     using Crestron.Logos.SplusLibrary;
     using Crestron.Logos.SplusObjects;
     using Crestron.SimplSharp;
-    /// <summary>
-    /// UserModuleClass_PRIDAVEL_API_V1_5_0 class
-    /// </summary>
     public partial class UserModuleClass_PRIDAVEL_API_V1_5_0 : SplusObject
     {
-        #region Functions
-
         object ZONESELECT_OnPush_46(Object __EventInfo__)
         
             { 
@@ -685,8 +680,6 @@ object SAVEQUEUE_OnPush_55(Object __EventInfo__)
         
         }
         
-        #endregion
-    
 }
 
 }
