@@ -623,15 +623,15 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
                 SplusExecutionContext __context__ = SplusThreadStartCode(__eArgs__);
                  
                  
-                CrestronString TEMP;
-                TEMP  = new CrestronString( InheritedStringEncoding, 50, this );
+                CrestronString CLEARCMD;
+                CLEARCMD  = new CrestronString( InheritedStringEncoding, 50, this );
                 
                 __context__.SourceCodeLine = 1494;
-                TEMP  .UpdateValue ( "#CLEARQUEUE," + PLAYER  ) ; 
+                CLEARCMD  .UpdateValue ( "#CLEARQUEUE," + PLAYER  ) ; 
                 __context__.SourceCodeLine = 1495;
                 SHOWTRACKPROGRESS.Value = (ushort) ( 0 ) ; 
                 __context__.SourceCodeLine = 1496;
-                SENDNEXTCOMMAND (  __context__ , TEMP ) ; 
+                SENDNEXTCOMMAND (  __context__ , CLEARCMD ) ; 
                 
                 }
                 catch (Exception e) { ObjectCatchHandler(e); }
