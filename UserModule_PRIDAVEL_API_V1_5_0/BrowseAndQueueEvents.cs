@@ -35,7 +35,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
                             __context__.SourceCodeLine = 1177;
                             BROWSEDELAYCOUNT [ I ]  = (ushort) ( (BROWSEDELAYCOUNT[ I ] - 1) ) ; 
                             __context__.SourceCodeLine = 1178;
-                            Functions.Delay (  (int) ( 1 ) ) ; 
+                            Functions.Delay (  1 ) ; 
                             __context__.SourceCodeLine = 1175;
                             } 
                             

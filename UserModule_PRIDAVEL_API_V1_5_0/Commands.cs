@@ -27,17 +27,17 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
                 }
             
             __context__.SourceCodeLine = 445;
-            if ( Functions.TestForTrue  ( ( Functions.Left( PARAS, (int)( 2 ) ) == "\"\"")  ) ) 
+            if ( Functions.TestForTrue  ( ( Functions.Left( PARAS, 2 ) == "\"\"")  ) ) 
                 {
                 __context__.SourceCodeLine = 448;
-                LENGTH = (ushort) ( Functions.Find( "\"\"" , PARAS , (int)( 3 ) ) ) ; 
+                LENGTH = (ushort) ( Functions.Find( "\"\"" , PARAS , 3 ) ) ; 
                 __context__.SourceCodeLine = 452;
                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt (LENGTH != 0))  ) ) 
                     { 
                     __context__.SourceCodeLine = 459;
-                    PARA  .UpdateValue ( Functions.Mid ( PARAS ,  (int) ( 3 ) ,  (int) ( (LENGTH - 3) ) )  ) ; 
+                    PARA  .UpdateValue ( Functions.Mid ( PARAS ,  3 ,  (LENGTH - 3) )  ) ; 
                     __context__.SourceCodeLine = 463;
-                    POSITION = (ushort) ( Functions.Find( "," , PARAS , (int)( LENGTH ) ) ) ; 
+                    POSITION = (ushort) ( Functions.Find( "," , PARAS , LENGTH ) ) ; 
                     __context__.SourceCodeLine = 467;
                     if ( Functions.TestForTrue  ( ( Functions.BoolToInt (POSITION == 0))  ) ) 
                         {
@@ -48,7 +48,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
                     else 
                         {
                         __context__.SourceCodeLine = 473;
-                        PARAS  .UpdateValue ( Functions.Right ( PARAS ,  (int) ( (Functions.Length( PARAS ) - POSITION) ) )  ) ; 
+                        PARAS  .UpdateValue ( Functions.Right ( PARAS ,  (Functions.Length( PARAS ) - POSITION) )  ) ; 
                         }
                     
                     }
@@ -58,7 +58,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
             else 
                 {
                 __context__.SourceCodeLine = 477;
-                if ( Functions.TestForTrue  ( ( Functions.Left( PARAS, (int)( 1 ) ) == "{")  ) ) 
+                if ( Functions.TestForTrue  ( ( Functions.Left( PARAS, 1 ) == "{")  ) ) 
                     { 
                     __context__.SourceCodeLine = 481;
                     BRACELEVEL = (ushort)( 1 ) ; 
@@ -107,11 +107,11 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
                     else 
                         { 
                         __context__.SourceCodeLine = 517;
-                        PARA  .UpdateValue ( Functions.Left ( PARAS ,  (int) ( (LENGTH - 1) ) )  ) ; 
+                        PARA  .UpdateValue ( Functions.Left ( PARAS ,  (LENGTH - 1) )  ) ; 
                         __context__.SourceCodeLine = 518;
-                        PARA  .UpdateValue ( Functions.Right ( PARA ,  (int) ( (Functions.Length( PARA ) - 1) ) )  ) ; 
+                        PARA  .UpdateValue ( Functions.Right ( PARA ,  (Functions.Length( PARA ) - 1) )  ) ; 
                         __context__.SourceCodeLine = 519;
-                        PARAS  .UpdateValue ( Functions.Right ( PARAS ,  (int) ( ((Functions.Length( PARAS ) - LENGTH) - 1) ) )  ) ; 
+                        PARAS  .UpdateValue ( Functions.Right ( PARAS ,  ((Functions.Length( PARAS ) - LENGTH) - 1) )  ) ; 
                         }
                     
                     }
@@ -134,9 +134,9 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
                     else 
                         { 
                         __context__.SourceCodeLine = 535;
-                        PARA  .UpdateValue ( Functions.Left ( PARAS ,  (int) ( (LENGTH - 1) ) )  ) ; 
+                        PARA  .UpdateValue ( Functions.Left ( PARAS ,  (LENGTH - 1) )  ) ; 
                         __context__.SourceCodeLine = 536;
-                        PARAS  .UpdateValue ( Functions.Right ( PARAS ,  (int) ( (Functions.Length( PARAS ) - LENGTH) ) )  ) ; 
+                        PARAS  .UpdateValue ( Functions.Right ( PARAS ,  (Functions.Length( PARAS ) - LENGTH) )  ) ; 
                         }
                     
                     }
@@ -144,7 +144,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
                 }
             
             __context__.SourceCodeLine = 543;
-            return (ushort)( 0) ; 
+            return 0 ; 
             
             }
             

@@ -289,9 +289,9 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
             while ( Functions.TestForTrue  ( ( Functions.BoolToInt ( OFFSET < LENGTH ) ))  ) 
                 { 
                 __context__.SourceCodeLine = 295;
-                CHUNK  .UpdateValue ( Functions.Left ( REMAINING ,  (int) ( 80 ) )  ) ; 
+                CHUNK  .UpdateValue ( Functions.Left ( REMAINING ,  80 )  ) ; 
                 __context__.SourceCodeLine = 296;
-                REMAINING  .UpdateValue ( Functions.Right ( REMAINING ,  (int) ( (Functions.Length( REMAINING ) - 80) ) )  ) ; 
+                REMAINING  .UpdateValue ( Functions.Right ( REMAINING ,  (Functions.Length( REMAINING ) - 80) )  ) ; 
                 __context__.SourceCodeLine = 298;
                 OFFSET = (ushort) ( OFFSET + 80 ) ; 
                 __context__.SourceCodeLine = 293;
@@ -307,7 +307,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
             if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( (Functions.TestForTrue ( Functions.BoolToInt (ERROR == 0) ) || Functions.TestForTrue ( Functions.BoolToInt ( ERROR == 32776 ) )) ) ))  ) 
                 { 
                 __context__.SourceCodeLine = 307;
-                return (ushort)( 0) ; 
+                return 0 ; 
                 } 
             
             __context__.SourceCodeLine = 309;
@@ -373,7 +373,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
             { 
             
             __context__.SourceCodeLine = 355;
-            return ( Functions.Left ( Functions.Right ( IN ,  (int) ( (Functions.Length( IN ) - START) ) ) ,  (int) ( (END - START) ) ) ) ; 
+            return ( Functions.Left ( Functions.Right ( IN ,  (Functions.Length( IN ) - START) ) ,  (END - START) ) ) ; 
             
             }
             
@@ -388,7 +388,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
             if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( !(POSITION == 0) ) ))  ) 
                 { 
                 __context__.SourceCodeLine = 366;
-                IN  .UpdateValue ( Functions.Left ( IN ,  (int) ( (POSITION - 1) ) )  ) ; 
+                IN  .UpdateValue ( Functions.Left ( IN ,  (POSITION - 1) )  ) ; 
                 } 
             
             __context__.SourceCodeLine = 369;
@@ -397,7 +397,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
             if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( !(POSITION == 0) ) ))  ) 
                 { 
                 __context__.SourceCodeLine = 373;
-                IN  .UpdateValue ( Functions.Left ( IN ,  (int) ( (POSITION - 1) ) )  ) ; 
+                IN  .UpdateValue ( Functions.Left ( IN ,  (POSITION - 1) )  ) ; 
                 } 
             
             __context__.SourceCodeLine = 376;
@@ -406,7 +406,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
             if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( !(POSITION == 0) ) ))  ) 
                 { 
                 __context__.SourceCodeLine = 380;
-                IN  .UpdateValue ( Functions.Left ( IN ,  (int) ( (POSITION - 1) ) )  ) ; 
+                IN  .UpdateValue ( Functions.Left ( IN ,  (POSITION - 1) )  ) ; 
                 } 
             
             __context__.SourceCodeLine = 383;
@@ -415,7 +415,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
             if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( !(POSITION == 0) ) ))  ) 
                 { 
                 __context__.SourceCodeLine = 387;
-                IN  .UpdateValue ( Functions.Left ( IN ,  (int) ( (POSITION - 1) ) )  ) ; 
+                IN  .UpdateValue ( Functions.Left ( IN ,  (POSITION - 1) )  ) ; 
                 } 
             
             
@@ -433,7 +433,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
             if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( COMMAPOS > 20 ) ))  ) 
                 { 
                 __context__.SourceCodeLine = 404;
-                RESIZEERROR = (ushort) ( Functions.ResizeString( ref COMMAND , (int)( COMMAPOS ) , (SplusStructureBase)null ) ) ; 
+                RESIZEERROR = (ushort) ( Functions.ResizeString( ref COMMAND , COMMAPOS , null ) ) ; 
                 __context__.SourceCodeLine = 405;
                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( !(ISERRORRESIZINGSTRING( __context__ , RESIZEERROR ) == 0) ) ))  ) 
                     { 
@@ -459,13 +459,13 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
             else 
                 { 
                 __context__.SourceCodeLine = 421;
-                COMMAND  .UpdateValue ( Functions.Left ( LINE ,  (int) ( (COMMAPOS - 1) ) )  ) ; 
+                COMMAND  .UpdateValue ( Functions.Left ( LINE ,  (COMMAPOS - 1) )  ) ; 
                 __context__.SourceCodeLine = 422;
-                LINE  .UpdateValue ( Functions.Right ( LINE ,  (int) ( (Functions.Length( LINE ) - COMMAPOS) ) )  ) ; 
+                LINE  .UpdateValue ( Functions.Right ( LINE ,  (Functions.Length( LINE ) - COMMAPOS) )  ) ; 
                 } 
             
             __context__.SourceCodeLine = 425;
-            return (ushort)( 0) ; 
+            return 0 ; 
             
             }
             

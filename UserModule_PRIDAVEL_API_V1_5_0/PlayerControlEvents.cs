@@ -100,7 +100,7 @@ object TCPCLIENT_OnSocketConnect_1 ( Object __Info__ )
             if ( Functions.TestForTrue  ( ( Functions.BoolToInt (Functions.Length( PLAYER ) != 0))  ) ) 
                 { 
                 __context__.SourceCodeLine = 866;
-                Functions.Delay (  (int) ( 100 ) ) ; 
+                Functions.Delay (  100 ) ; 
                 __context__.SourceCodeLine = 867;
                 QUERYVOLUME (  __context__ ) ; 
                 __context__.SourceCodeLine = 868;
@@ -660,7 +660,7 @@ object FASTFORWARD_OnPush_16 ( Object __EventInfo__ )
                 __context__.SourceCodeLine = 1072;
                 SENDNEXTCOMMAND (  __context__ , FFCOMMAND) ; 
                 __context__.SourceCodeLine = 1073;
-                Functions.Delay (  (int) ( 50 ) ) ; 
+                Functions.Delay (  50 ) ; 
                 __context__.SourceCodeLine = 1074;
                 FFLEVEL = (ushort) ( (FFLEVEL + 2) ) ; 
                 __context__.SourceCodeLine = 1069;
@@ -725,7 +725,7 @@ object REWIND_OnPush_17 ( Object __EventInfo__ )
                 __context__.SourceCodeLine = 1105;
                 SENDNEXTCOMMAND (  __context__ , REWCOMMAND) ; 
                 __context__.SourceCodeLine = 1106;
-                Functions.Delay (  (int) ( 50 ) ) ; 
+                Functions.Delay (  50 ) ; 
                 __context__.SourceCodeLine = 1107;
                 REWLEVEL = (ushort) ( (REWLEVEL + 2) ) ; 
                 __context__.SourceCodeLine = 1102;

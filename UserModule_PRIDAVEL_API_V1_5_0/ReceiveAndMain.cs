@@ -194,7 +194,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
             
             }
             
-            return (ushort)( 0 ) ;
+            return 0 ;
             }
             
         private object TCPCLIENT_OnSocketReceive_56 ( Object __Info__ )
@@ -216,7 +216,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
                     __context__.SourceCodeLine = 2350;
                     FULLPACKET  .UpdateValue ( Functions.Gather ( "\r\n" , TCPCLIENT .  SocketRxBuf )  ) ; 
                     __context__.SourceCodeLine = 2351;
-                    PROCESSINPUT (  __context__ , Functions.Left( FULLPACKET, (int)( Functions.Length( FULLPACKET ) - 1 ) )) ; 
+                    PROCESSINPUT (  __context__ , Functions.Left( FULLPACKET, Functions.Length( FULLPACKET ) - 1 )) ; 
                     __context__.SourceCodeLine = 2352;
                     Functions.ProcessLogic ( ) ; 
                     } 
@@ -280,7 +280,7 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
             __context__.SourceCodeLine = 2405;
             WaitForInitializationComplete ( ) ; 
             __context__.SourceCodeLine = 2406;
-            STATUS_SOCKET = (short) ( Functions.SocketConnectClient( TCPCLIENT , HOST , (ushort)( PORT  .Value ), (ushort)( 1 )) ) ; 
+            STATUS_SOCKET = (short) ( Functions.SocketConnectClient( TCPCLIENT , HOST , PORT  .Value, 1) ) ; 
             __context__.SourceCodeLine = 2408;
             if ( Functions.TestForTrue  ( ( Functions.BoolToInt (STATUS_SOCKET < 0 ))  ) ) 
                 {

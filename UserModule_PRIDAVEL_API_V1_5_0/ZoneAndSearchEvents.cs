@@ -356,7 +356,7 @@ object SEARCHSUBCRITERIASW_OnPush_53(Object __EventInfo__)
         BROWSEPARENTNAME  .UpdateValue ( BROWSESTACK [ BROWSESTACKPOINTER ] . TITLE  ) ; 
         
         __context__.SourceCodeLine = 1637;
-        SEARCH (  __context__ , (ushort)( 0 ), (ushort)( 10 )) ; 
+        SEARCH (  __context__ , 0, 10) ; 
         
         
     }
