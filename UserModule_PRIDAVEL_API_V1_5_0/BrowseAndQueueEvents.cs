@@ -301,6 +301,11 @@ namespace UserModule_PRIDAVEL_API_V1_5_0
                 SplusExecutionContext __context__ = SplusThreadStartCode(__eArgs__);
                 ushort SEEKPOS = 0;
                 __context__.SourceCodeLine = 1364;
+                if ( Functions.TestForTrue  ( ( Functions.BoolToInt (TOTALBROWSEITEMS == 0))  ) ) 
+                    { 
+                    return this; 
+                    } 
+                
                 SEEKPOS = (ushort)( (BROWSESEEK  .UshortValue / (65535 / TOTALBROWSEITEMS)) ) ; 
                 __context__.SourceCodeLine = 1365;
                 BROWSELISTINDEX = SEEKPOS ; 

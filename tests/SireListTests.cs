@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Threading;
 using Xunit;
 using static UserModules.Tests.SirePlayerTests;
@@ -251,7 +253,7 @@ namespace UserModules.Tests
         }
 
         [Fact]
-        public void RowsPastTheItemsAreEmptiedAndDoNothingAndAnEmptyAnswerScrollsToTheTop()
+        public void RowsPastTheItemsAreEmptiedAndDoNothingAndAnEmptyAnswerScrollsToTheTopAndTakesASeek()
         {
             var peer = new SirePeer();
             HostedModule module = AtHome(peer);
@@ -270,6 +272,12 @@ namespace UserModules.Tests
             peer.Send("~BROWSE,\"\"FV:\"\",0,0");
             Assert.True(module.Shows("BROWSESCROLLPOS", "0"));
             Assert.Equal("", module["BROWSELIST[1]"]);
+            var errors = new StringWriter();
+            TextWriter before = Console.Error;
+            Console.SetError(errors);
+            try { module.Set("BROWSESEEK", 32768); }
+            finally { Console.SetError(before); }
+            Assert.DoesNotContain("DivideByZeroException", errors.ToString());
         }
 
         [Fact]
